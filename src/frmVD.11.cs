@@ -2,7 +2,6 @@ using System;
 using System.Windows.Forms;
 using System.Web.Services.Protocols;
 using System.Web;
-using VoltageDrop.WebReference;
 using Manco.Licensing;
 
 namespace VoltageDrop

@@ -1,8 +1,6 @@
 using System.ComponentModel;
 using System.Windows.Forms;
 using Manco.Licensing;
-using Infragistics.Win.UltraWinEditors;
-using Infragistics.Win.UltraWinGrid;
 
 namespace VoltageDrop
 {

@@ -1,7 +1,6 @@
 using Manco.Licensing;
 using System.Reflection.Emit;
 using System.Windows.Forms;
-using VoltageDrop.WebReference;
 namespace VoltageDrop
 {
 	public partial class frmVD : System.Windows.Forms.Form, ILicenseKeyProvider

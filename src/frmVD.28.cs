@@ -1,7 +1,6 @@
 #region Using directives
 
 using System.Web;
-using VoltageDrop.WebUpdate;
 using System.Web.Services.Protocols;
 using System.Data.SqlClient;
 using System.Windows.Forms;

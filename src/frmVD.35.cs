@@ -729,7 +729,7 @@ namespace VoltageDrop
         }
         private void nudLcpp_ValueChanged(object sender, System.EventArgs e)
         {
-            if (System.Text.RegularExpressions.Regex.IsMatch(System.Convert.ToString(nudMLcpp.Value), @"[^0-9]"))
+            if (System.Text.RegularExpressions.Regex.IsMatch(System.Convert.ToString(nudLcpp.Value), @"[^0-9]"))
             {
                 System.Windows.Forms.MessageBox.Show("Enter Valid Decimal Numbers", "Input Error", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
             }

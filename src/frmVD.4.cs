@@ -127,7 +127,7 @@ namespace VoltageDrop
 				this.lblVDcil.Text = "Circuit Impedance:";
 				// Single-phase drop uses a factor of 2 for the out-and-back path, and current is
 				// split evenly across the parallel conductors. With vdCPP at 0, the division gives
-				// infinity or NaN; the result is then hidden by the vdCI > 0 check below.
+				// infinity or NaN; the result is then hidden by the vdCPP > 0 check below.
 				vdE = (2 * vdK * ((vdAmps / vdCPP) * vdDFS)) / vdCM;
 			}
 			else if (vdSource == 3)
@@ -156,7 +156,7 @@ namespace VoltageDrop
 				vdCI = ((((vdZE / 1000) * vdDFS) * (Math.Sqrt(3))) / vdCPP);
 			
 			// check for valid input then put the results to their boxes
-			if (vdDFS > 0 && vdCI > 0 && vdVolts > 0 && vdAmps > 0 && 
+			if (vdDFS > 0 && vdCPP > 0 && vdCI > 0 && vdVolts > 0 && vdAmps > 0 && 
 				vdPF > 0 && vdPF <= 100 && this.tbxVDot.Text != "" && 
 				this.tbxVDot.Text != "." && this.tbxVDot.Text != "-" &&
 				this.tbxVDot.Text != "-.")

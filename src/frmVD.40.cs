@@ -842,9 +842,9 @@ namespace VoltageDrop {
             if (svdSource == 1 || svdSource == 2) {
                 // Impedance shown for the whole run: the per-1000 value times distance, doubled
                 // for the out-and-back pair. It is rounded to 4 places for display.
-                svdCI1 = Math.Round(((svdZE1 / 1000) * svdDFS1 * 2), decimals: 4, mode: MidpointRounding.AwayFromZero);
+                svdCI1 = Math.Round(((svdZE1 / 1000) * svdDFS1 * 2), digits: 4, mode: MidpointRounding.AwayFromZero);
             } else if (svdSource == 3) {
-                svdCI1 = Math.Round(((svdZE1 / 1000) * svdDFS1 * Math.Sqrt(3)), decimals: 4, mode: MidpointRounding.AwayFromZero);
+                svdCI1 = Math.Round(((svdZE1 / 1000) * svdDFS1 * Math.Sqrt(3)), digits: 4, mode: MidpointRounding.AwayFromZero);
             }
             // End voltage of this segment. It can go negative; the display below shows a note
             // instead when the drop reaches the source voltage.
@@ -853,14 +853,14 @@ namespace VoltageDrop {
                 if (svdSource == 1 || svdSource == 2) {
                     // In amps mode watts are back-computed and rounded to whole watts, and
                     // three-phase multiplies by √3, e.g. 20 A × 480 V × 0.9 × 1.732 ≈ 14965 W.
-                    svdW1 = Math.Round(svdA1 * svdSeg1sv * (svdPF / 100), decimals: 0, mode: MidpointRounding.AwayFromZero);
+                    svdW1 = Math.Round(svdA1 * svdSeg1sv * (svdPF / 100), digits: 0, mode: MidpointRounding.AwayFromZero);
                 } else if (svdSource == 3) {
-                    svdW1 = Math.Round(svdA1 * svdSeg1sv * (svdPF / 100) * Math.Sqrt(3), decimals: 0, mode: MidpointRounding.AwayFromZero);
+                    svdW1 = Math.Round(svdA1 * svdSeg1sv * (svdPF / 100) * Math.Sqrt(3), digits: 0, mode: MidpointRounding.AwayFromZero);
                 }
             } else if (svdAWselect == 2) {
                 // In watts mode the amps are stored back into svdA1, rounded to 2 places, and the
                 // ampacity check below compares against this value.
-                svdA1 = Math.Round(svdW1 / (svdPF / 100) / svdSeg1sv, decimals: 2, mode: MidpointRounding.AwayFromZero);
+                svdA1 = Math.Round(svdW1 / (svdPF / 100) / svdSeg1sv, digits: 2, mode: MidpointRounding.AwayFromZero);
             }
             if (svdVPselect == 1) {
                 svdVDVP1 = svdE1;
@@ -872,7 +872,7 @@ namespace VoltageDrop {
             // entry such as "-" or "."; otherwise every output box is cleared and svdL2 is false.
             if (svdL1 == true && svdAmps1 > 0 && svdDFS1 > 0 && (cbxSVDcs1.Text != "") && svdVolts > 0 && svdPF > 0 && svdPF <= 100 && (tbxSVDot.Text != "") && (tbxSVDot.Text != ".") && (tbxSVDot.Text != "-") && (tbxSVDot.Text != "-.")) {
                 svdL2 = true;
-                tbxSVDsv1.Text = Math.Round(svdSeg1sv, decimals: 0, mode: MidpointRounding.AwayFromZero).ToString();
+                tbxSVDsv1.Text = Math.Round(svdSeg1sv, digits: 0, mode: MidpointRounding.AwayFromZero).ToString();
                 tbxSVDa1.Text = svdA1.ToString();
                 tbxSVDw1.Text = svdW1.ToString();
                 tbxSVDi1.Text = svdCI1.ToString();
@@ -880,8 +880,8 @@ namespace VoltageDrop {
                 // boxes are left blank and the warning label is shown instead.
                 if (svdE1 < svdSeg1sv) {
                     lblSVDvdEcv.Visible = false;
-                    tbxSVDvdvp1.Text = Math.Round(svdVDVP1, decimals: 2, mode: MidpointRounding.AwayFromZero).ToString();
-                    tbxSVDlv1.Text = Math.Round(svdSeg1lv, decimals: 0, mode: MidpointRounding.AwayFromZero).ToString();
+                    tbxSVDvdvp1.Text = Math.Round(svdVDVP1, digits: 2, mode: MidpointRounding.AwayFromZero).ToString();
+                    tbxSVDlv1.Text = Math.Round(svdSeg1lv, digits: 0, mode: MidpointRounding.AwayFromZero).ToString();
                 } else {
                     tbxSVDlv1.Text = "";
                     tbxSVDvdvp1.Text = "";
@@ -892,7 +892,7 @@ namespace VoltageDrop {
                     // corrected ampacity, e.g. svdCA1 = 30, svdATCF = 0.94 gives 22.56 A, so 23 A
                     // raises the note. The svdATCF > 0 test keeps the note hidden when the factor
                     // is zero.
-                    if (Math.Round(svdA1, decimals: 2, mode: MidpointRounding.AwayFromZero) > svdCA1 * svdATCF * 0.8 && svdATCF > 0) {
+                    if (Math.Round(svdA1, digits: 2, mode: MidpointRounding.AwayFromZero) > svdCA1 * svdATCF * 0.8 && svdATCF > 0) {
                         lblSVDcaNote.Visible = true;
                     } else {
                         lblSVDcaNote.Visible = false;
@@ -901,7 +901,7 @@ namespace VoltageDrop {
                     // Without continuous load the limit is the full corrected ampacity, e.g. 30 ×
                     // 0.94 = 28.2 A. Amps are rounded to 2 places first so the comparison matches
                     // the value shown in the amps box.
-                    if (Math.Round(svdA1, decimals: 2, mode: MidpointRounding.AwayFromZero) > svdCA1 * svdATCF && svdATCF > 0) {
+                    if (Math.Round(svdA1, digits: 2, mode: MidpointRounding.AwayFromZero) > svdCA1 * svdATCF && svdATCF > 0) {
                         lblSVDcaNote.Visible = true;
                     } else {
                         lblSVDcaNote.Visible = false;

@@ -1,7 +1,6 @@
 using System;
 using System.Windows.Forms;
 using Manco;
-using Manco.Version;
 using System.Text.RegularExpressions;
 using System.Security.Cryptography.X509Certificates;
 using System.Security.Cryptography;

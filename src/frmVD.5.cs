@@ -1,10 +1,11 @@
 using System;
 using System.Windows.Forms;
-using Cylarel.Licensing;
+using Manco.Licensing;
+using System.Text.RegularExpressions;
 
 namespace VoltageDrop
 {
-	public partial class frmVD : System.Windows.Forms.Form, Cylarel.Licensing.ILicenseKeyProvider
+	public partial class frmVD : System.Windows.Forms.Form, Manco.Licensing.ILicenseKeyProvider
 	{
 	
 		//Update methods with reference to data tables
@@ -1060,6 +1061,208 @@ namespace VoltageDrop
 				vdUpdate();
 			}
 		
+		}
+
+		private void tbxVDot_Click(object sender, System.EventArgs e)
+		{
+			tbxVDot.SelectAll();
+		}
+
+		private void tbxVDot_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
+		{
+			// Only digits, '.', backspace and '-' get through. Pasted text bypasses this check,
+			// which is why TextChanged validates again.
+			if ((int)e.KeyChar >= 48 && (int)e.KeyChar <= 57 ||
+				(int)e.KeyChar == 46 ||
+				(int)e.KeyChar == 8 ||
+				(int)e.KeyChar == 45)
+			{
+				//Ok
+				e.Handled = false;
+			}
+			else
+			{
+				e.Handled = true;
+			}
+		}
+
+		private void tbxVDot_TextChanged(object sender, System.EventArgs e)
+		{
+			// The pattern matches a second dot, a minus after a digit or dot, two minuses, or any
+			// other character. On a match the message shows but the text stays and no update runs.
+			Regex regex2 = new Regex(@"[0-9]*[.][0-9]*[.][0-9]*|[0-9.]+[-]|[0-9.]*[-][0-9.]*[-][0-9.]*|[^0-9.-]");
+			Match matchtextOT = regex2.Match(tbxVDot.Text);
+
+			if(matchtextOT.Success == true)
+			{
+				MessageBox.Show("Enter Valid Decimal Numbers", "Input Error", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+			}
+			else
+			{
+				vdUpdate();
+			}	
+		}
+
+		private void tbxVDat_Click(object sender, System.EventArgs e)
+		{
+			tbxVDat.SelectAll();
+		}
+
+		private void tbxVDat_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
+		{
+			if ((int)e.KeyChar >= 48 && (int)e.KeyChar <= 57 ||
+				(int)e.KeyChar == 46 ||
+				(int)e.KeyChar == 8 ||
+				(int)e.KeyChar == 45)
+			{
+				//Ok
+				e.Handled = false;
+			}
+			else
+			{
+				e.Handled = true;
+			}
+		}
+
+		private void tbxVDat_TextChanged(object sender, System.EventArgs e)
+		{
+			Regex regex2 = new Regex(@"[0-9]*[.][0-9]*[.][0-9]*|[0-9.]+[-]|[0-9.]*[-][0-9.]*[-][0-9.]*|[^0-9.-]");
+			Match matchtextAT = regex2.Match(tbxVDat.Text);
+
+			if(matchtextAT.Success == true)
+			{
+				MessageBox.Show("Enter Valid Decimal Numbers", "Input Error", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+			}
+			else
+			{
+				vdUpdate();
+			}		
+		}
+
+		private void nudVDcpp_Enter(object sender, System.EventArgs e)
+		{
+			// Selecting the first three characters lets typing overwrite the shown value.
+			nudVDcpp.Select(0, 3);
+		}
+
+		private void nudVDcpp_Click(object sender, System.EventArgs e)
+		{
+			nudVDcpp.Select(0, 3);
+		}
+
+		private void nudVDcpp_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
+		{
+
+			// The count field takes only digits and backspace. Rejected keys reselect the text so
+			// the next digit replaces it.
+			if ((int)e.KeyChar >= 48 && (int)e.KeyChar <= 57 ||
+				(int)e.KeyChar == 8)
+			{
+				//Ok
+				e.Handled = false;
+			}
+			else
+			{
+				e.Handled = true;
+				nudVDcpp.Select(0, 3);
+			}
+		}
+
+		private void nudVDcpp_KeyUp(object sender, System.Windows.Forms.KeyEventArgs e)
+		{
+			// KeyUp updates as the user types, before ValueChanged fires when the value is
+			// committed.
+			vdUpdate();
+		}
+		
+        void nudVDcpp_ValueChanged(object sender, System.EventArgs e)
+		{
+			Regex regex2 = new Regex(@"[^0-9]");
+			// Any non-digit in the value text, such as a decimal point or sign, is reported as
+			// invalid.
+			Match matchtext = regex2.Match(nudVDcpp.Value.ToString());
+
+			if(matchtext.Success == true)
+			{
+				MessageBox.Show("Enter Valid Decimal Numbers", "Input Error", System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Error);
+			}
+			else
+			{
+				vdUpdate();
+			}	
+		}
+
+		private void cbxVDconductorM_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			// The size list is rebuilt before the update, so the update reads the reselected size.
+			vdCScbxUpdate();
+			vdUpdate();
+		}
+
+		private void cbxVDcs_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			vdUpdate();
+		}
+
+		private void cbxVDconduitM_SelectedIndexChanged(object sender, System.EventArgs e)
+		{
+			vdUpdate();
+		}
+
+		private void rdoVD1p_CheckedChanged(object sender, System.EventArgs e)
+		{
+			// Source codes: 1 is single phase, 2 is DC, 3 is three phase. The list is rebuilt
+			// because DC offers different sizes.
+			vdSource = 1;
+			vdCScbxUpdate();
+			vdUpdate();
+		}
+
+		private void rdoVD3p_CheckedChanged(object sender, System.EventArgs e)
+		{
+			vdSource = 3;
+			vdCScbxUpdate();
+			vdUpdate();
+		}
+
+		private void rdoVDdc_CheckedChanged(object sender, System.EventArgs e)
+		{
+			vdSource = 2;
+			vdCScbxUpdate();
+			vdUpdate();
+		}
+
+		private void ckxVDcl_CheckedChanged(object sender, System.EventArgs e)
+		{
+            vdUpdate();
+		}
+
+		private void tbxVDdfs_Click(object sender, System.EventArgs e)
+		{
+			tbxVDdfs.SelectAll();
+		}
+
+		private void tbxVDdfs_KeyPress (object sender, System.Windows.Forms.KeyPressEventArgs e)  
+		{
+			if ((e.KeyChar >= '0' && e.KeyChar <= '9') || e.KeyChar == '.' || e.KeyChar == 8)
+			{
+				e.Handled = false;
+			}
+			else
+			{
+				e.Handled = true ;
+			}
+		}
+		private void tbxVDdfs_TextChanged(object sender, System.EventArgs e)
+		{
+			if (System.Text.RegularExpressions.Regex.IsMatch(tbxVDdfs.Text, @"[0-9]*[.][0-9]*[.][0-9]*|[^0-9.]"))
+			{
+				System.Windows.Forms.MessageBox.Show("Enter Valid Decimal Numbers", "Input Error",System.Windows.Forms.MessageBoxButtons.OK, System.Windows.Forms.MessageBoxIcon.Hand);
+			}
+			else 
+			{
+				vdUpdate();
+			}
 		}
 
 		#endregion

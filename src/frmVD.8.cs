@@ -5,7 +5,6 @@ using System.Xml.Schema;
 using System.Xml.Xsl;
 using System.Xml.XPath;
 using Microsoft.Win32;
-using System.Deployment.Application;
 using Manco.Licensing;
 
 namespace VoltageDrop

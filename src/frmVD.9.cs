@@ -1,10 +1,5 @@
 using System.Windows.Forms;
 using Manco.Licensing;
-using VoltageDrop.AppShared;
-using VoltageDrop.Properties;
-using VoltageDrop.wsAbout;
-using VoltageDrop.wsLicense;
-using VoltageDrop.wsUpdate;
 
 namespace VoltageDrop
 {

@@ -1,0 +1,71 @@
+using System;
+using System.Reflection;
+using System.Windows.Forms;
+using VoltageDrop;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace VoltageDrop.Tests
+{
+	/// <summary>A licence of the test's own making: the stand-in never grants one.</summary>
+	class TestLicense : Manco.Licensing.License
+	{
+		public TestLicense() : base("test") { }
+		public override bool IsValid { get { return true; } }
+	}
+
+	/// <summary>Builds frmVD as Program.Main does and drives its controls.</summary>
+	class Harness : IDisposable
+	{
+		public readonly frmVD Form;
+
+		public Harness()
+		{
+			Form = new frmVD();
+			Field("license").SetValue(Form, new TestLicense());
+			Form.Show();
+			Application.DoEvents();
+		}
+
+		static FieldInfo Field(string name)
+		{
+			return typeof(frmVD).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance);
+		}
+
+		public T Get<T>(string name)
+		{
+			return (T)Field(name).GetValue(Form);
+		}
+
+		public string this[string name]
+		{
+			get { return Get<Control>(name).Text; }
+			set { Get<Control>(name).Text = value; }
+		}
+
+		public bool Shown(string name)
+		{
+			return Get<Control>(name).Visible;
+		}
+
+		public void Check(string name)
+		{
+			Get<Control>(name).Focus();
+			var radio = Get<Control>(name) as RadioButton;
+			if (radio != null) radio.Checked = true;
+			else ((CheckBox)Get<Control>(name)).Checked = !((CheckBox)Get<Control>(name)).Checked;
+		}
+
+		public void Select(string combo, string item)
+		{
+			var c = Get<ComboBox>(combo);
+			c.SelectedIndex = c.Items.IndexOf(item);
+		}
+
+		public void Dispose()
+		{
+			Form.Dispose();
+		}
+	}
+}
