@@ -44,9 +44,13 @@ namespace VoltageDrop.Tests
 			set { Get<Control>(name).Text = value; }
 		}
 
+		/// <summary>Brings the control's tab to the front, so that Visible tells its own state.</summary>
 		public bool Shown(string name)
 		{
-			return Get<Control>(name).Visible;
+			Control c = Get<Control>(name);
+			for (Control p = c.Parent; p != null; p = p.Parent)
+				if (p is TabPage) Get<TabControl>("tclVD").SelectedTab = (TabPage)p;
+			return c.Visible;
 		}
 
 		public void Check(string name)
