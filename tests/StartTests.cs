@@ -60,5 +60,13 @@ namespace VoltageDrop.Tests
 				Assert.Contains(Application.OpenForms.Cast<Form>(), f => f is Disclaimer && f.Visible);
 			}
 		}
+
+		[Fact]
+		public void HelpFileIsBuiltBesideTheProgram()
+		{
+			string chm = Path.Combine(Path.GetDirectoryName(new Uri(typeof(frmVD).Assembly.CodeBase).LocalPath), "vdHelp.chm");
+			byte[] head = File.ReadAllBytes(chm).Take(4).ToArray();
+			Assert.Equal("ITSF", System.Text.Encoding.ASCII.GetString(head));
+		}
 	}
 }
