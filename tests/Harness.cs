@@ -55,10 +55,9 @@ namespace VoltageDrop.Tests
 
 		public void Check(string name)
 		{
-			Get<Control>(name).Focus();
 			var radio = Get<Control>(name) as RadioButton;
 			if (radio != null) radio.Checked = true;
-			else ((CheckBox)Get<Control>(name)).Checked = !((CheckBox)Get<Control>(name)).Checked;
+			else Get<CheckBox>(name).Checked = !Get<CheckBox>(name).Checked;
 		}
 
 		public void Select(string combo, string item)
