@@ -739,7 +739,7 @@ namespace VoltageDrop
             }
             else if (mws500numPC == mws800numPC && mws500numPC * mws500amps >= mwsAmps)
             {
-            	if (mws600numPC >= mws500numPCca)
+            	if (mws500numPC >= mws500numPCca)
             		mwsCPP = mws500numPC;
 				else if (mws500numPC < mws500numPCca)
 					mwsCPP = mws500numPCca;
