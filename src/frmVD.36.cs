@@ -910,7 +910,8 @@ namespace VoltageDrop
 		private void svdAmpsWattsUpdate()
 		{
 		   //  Convert Text to Doubles
-		   if (tbxSVDamps.Text != "" && tbxSVDamps.Text != ".")
+		   double svdParsed;
+		   if (tbxSVDamps.Text != "" && tbxSVDamps.Text != "." && double.TryParse(tbxSVDamps.Text, out svdParsed))
 		   {
 			  svdAmps = Convert.ToDouble(tbxSVDamps.Text);
 		   }
@@ -919,7 +920,7 @@ namespace VoltageDrop
 			  svdAmps = 0;
 		   }
 
-		   if (tbxSVDamps1.Text != "" && tbxSVDamps1.Text != ".")
+		   if (tbxSVDamps1.Text != "" && tbxSVDamps1.Text != "." && double.TryParse(tbxSVDamps1.Text, out svdParsed))
 		   {
 			  svdAmps1 = Convert.ToDouble(tbxSVDamps1.Text);
 		   }
@@ -928,7 +929,7 @@ namespace VoltageDrop
 			  svdAmps1 = 0;
 		   }
 
-		   if (tbxSVDamps2.Text != "" && tbxSVDamps2.Text != ".")
+		   if (tbxSVDamps2.Text != "" && tbxSVDamps2.Text != "." && double.TryParse(tbxSVDamps2.Text, out svdParsed))
 		   {
 			  svdAmps2 = Convert.ToDouble(tbxSVDamps2.Text);
 		   }
@@ -937,7 +938,7 @@ namespace VoltageDrop
 			  svdAmps2 = 0;
 		   }
 
-		   if (tbxSVDamps3.Text != "" && tbxSVDamps3.Text != ".")
+		   if (tbxSVDamps3.Text != "" && tbxSVDamps3.Text != "." && double.TryParse(tbxSVDamps3.Text, out svdParsed))
 		   {
 			  svdAmps3 = Convert.ToDouble(tbxSVDamps3.Text);
 		   }
@@ -946,7 +947,7 @@ namespace VoltageDrop
 			  svdAmps3 = 0;
 		   }
 
-		   if (tbxSVDamps4.Text != "" && tbxSVDamps4.Text != ".")
+		   if (tbxSVDamps4.Text != "" && tbxSVDamps4.Text != "." && double.TryParse(tbxSVDamps4.Text, out svdParsed))
 		   {
 			  svdAmps4 = Convert.ToDouble(tbxSVDamps4.Text);
 		   }
@@ -955,7 +956,7 @@ namespace VoltageDrop
 			  svdAmps4 = 0;
 		   }
 
-		   if (tbxSVDamps5.Text != "" && tbxSVDamps5.Text != ".")
+		   if (tbxSVDamps5.Text != "" && tbxSVDamps5.Text != "." && double.TryParse(tbxSVDamps5.Text, out svdParsed))
 		   {
 			  svdAmps5 = Convert.ToDouble(tbxSVDamps5.Text);
 		   }
@@ -964,7 +965,7 @@ namespace VoltageDrop
 			  svdAmps5 = 0;
 		   }
 
-		   if (tbxSVDamps6.Text != "" && tbxSVDamps6.Text != ".")
+		   if (tbxSVDamps6.Text != "" && tbxSVDamps6.Text != "." && double.TryParse(tbxSVDamps6.Text, out svdParsed))
 		   {
 			  svdAmps6 = Convert.ToDouble(tbxSVDamps6.Text);
 		   }
