@@ -528,8 +528,9 @@ namespace VoltageDrop
             svdSeg2sv = svdSeg1lv;
 
             //Distance of Run 2
-            if (tbxSVDdfs2.Text != "" && tbxSVDdfs2.Text != ".")
-            { svdDFS2 = Convert.ToDouble(tbxSVDdfs2.Text); }
+            double dfs2;
+            if (tbxSVDdfs2.Text != "" && tbxSVDdfs2.Text != "." && double.TryParse(tbxSVDdfs2.Text, out dfs2))
+            { svdDFS2 = dfs2; }
             else { svdDFS2 = 0; }
 
             //Circular Mils
