@@ -934,9 +934,9 @@ public partial class frmVD : System.Windows.Forms.Form, Manco.Licensing.ILicense
             else if (svdSource == 3)
             {
                 // This is the three-phase form of the watts-based drop. The current here divides
-                // by voltage only, without the square root of 3, unlike the watts recomputation
-                // further down for source 3.
-                svdE5 = 1.732 * svdK5 * ((svdW5 / svdSeg5sv) / (svdPF / 100)) * (svdDFS5 / svdCM5);
+                // by voltage and the square root of 3, matching the watts recomputation further
+                // down for source 3.
+                svdE5 = 1.732 * svdK5 * ((svdW5 / (svdSeg5sv * Math.Sqrt(3))) / (svdPF / 100)) * (svdDFS5 / svdCM5);
             }
             else if (svdSource == 2)
             {
@@ -985,7 +985,7 @@ public partial class frmVD : System.Windows.Forms.Form, Manco.Licensing.ILicense
         {
             // The derived amps are rounded to two places, and the ampacity check below compares
             // against this rounded figure.
-            svdA5 = Math.Round((svdW5 / (svdPF / 100)) / svdSeg5sv, 2, MidpointRounding.AwayFromZero);
+            svdA5 = Math.Round((svdW5 / (svdPF / 100)) / svdSeg5sv / (svdSource == 3 ? Math.Sqrt(3) : 1), 2, MidpointRounding.AwayFromZero);
         }
         if (svdVPselect == 1)
         {
