@@ -250,7 +250,7 @@ namespace VoltageDrop
 
 			if (tbxMWSamps.Text != "" && tbxMWSamps.Text != ".")
 			{
-				mwsAmps = Convert.ToDouble(tbxMWSamps.Text);
+				mwsAmps = Convert.ToDouble(tbxMWSamps.Text, System.Globalization.CultureInfo.InvariantCulture);
 			}
 			else
 			{
