@@ -19,7 +19,7 @@ namespace VoltageDrop
 
             if (tbxSVDdfs4.Text != "" && tbxSVDdfs4.Text != ".")
             {
-                svdDFS4 = System.Convert.ToDouble(tbxSVDdfs4.Text);
+                if (!double.TryParse(tbxSVDdfs4.Text, out svdDFS4)) { svdDFS4 = 0; }
             }
             else { svdDFS4 = 0; }
 
@@ -54,12 +54,12 @@ namespace VoltageDrop
             }
             else if (svdAWselect == 2) //Watts data option
             {
-                // In Watts mode the current is derived as W / Vs / PF, where Vs is this segment's
+                // In Watts mode the current is derived as W / Vs / PF (and / √3 for three-phase), where Vs is this segment's
                 // sending voltage. So the load current grows as the voltage sags along earlier
                 // segments. A zero sending voltage gives an infinite or NaN double here, not an
                 // exception.
                 if (svdSource == 1) { svdE4 = ((2 * svdK4 * (svdW4 / svdSeg4sv / (svdPF / 100)) * svdDFS4) / svdCM4); }
-                if (svdSource == 3) { svdE4 = ((1.732 * svdK4 * (svdW4 / svdSeg4sv / (svdPF / 100)) * svdDFS4) / svdCM4); }
+                if (svdSource == 3) { svdE4 = ((1.732 * svdK4 * (svdW4 / svdSeg4sv / (svdPF / 100) / Math.Sqrt(3)) * svdDFS4) / svdCM4); }
                 if (svdSource == 2) { svdE4 = (svdW4 / svdSeg4sv / (svdPF / 100) * (svdZE4 / 1000) * svdDFS4 * 2); }
             }
 
@@ -90,7 +90,7 @@ namespace VoltageDrop
                 // In Watts mode the amps are back-calculated and rounded to 2 places. This
                 // overwrites svdA4 after the drop has already been computed with the unrounded
                 // current.
-                svdA4 = Math.Round((svdW4 / (svdPF / 100) / svdSeg4sv), 2, MidpointRounding.AwayFromZero);
+                svdA4 = Math.Round((svdW4 / (svdPF / 100) / svdSeg4sv / (svdSource == 3 ? Math.Sqrt(3) : 1)), 2, MidpointRounding.AwayFromZero);
             }
 
             // svdVPselect 1 shows the drop in volts. Option 2 shows it as a percent of the sending
