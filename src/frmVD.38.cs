@@ -797,7 +797,7 @@ namespace VoltageDrop
                 }
                 else if (svdSource == 3)
                 {
-                    svdE = 1.732 * svdK * (svdW / svdSegsv / (svdPF / 100)) * svdDFS / svdCM;
+                    svdE = 1.732 * svdK * (svdW / svdSegsv / (svdPF / 100) / Math.Sqrt (3)) * svdDFS / svdCM;
                 }
                 else if (svdSource == 2)
                 {
@@ -837,7 +837,7 @@ namespace VoltageDrop
             else if (svdAWselect == 2)
             {
                 // In watts mode the current is derived for display, rounded to 2 places.
-                svdA      = Math.Round (svdW / (svdPF / 100) / svdSegsv           , 2, MidpointRounding.AwayFromZero);
+                svdA      = Math.Round (svdW / (svdPF / 100) / svdSegsv / (svdSource == 3 ? Math.Sqrt (3) : 1), 2, MidpointRounding.AwayFromZero);
             }
             // Option 1 displays the drop in volts and option 2 as a percent.
             if     (svdVPselect == 1)

@@ -826,10 +826,8 @@ namespace VoltageDrop {
                         svdE1 = 2 * svdK1 * (svdW1 / svdSeg1sv / (svdPF / 100)) * svdDFS1 / svdCM1;
                         break;
                     case 3:
-                        // Three-phase watts mode divides by the line voltage only, not by √3 times
-                        // it, so the derived current here is the single-phase figure multiplied by
-                        // 1.732.
-                        svdE1 = 1.732 * svdK1 * (svdW1 / svdSeg1sv / (svdPF / 100)) * svdDFS1 / svdCM1;
+                        // Three-phase watts mode divides by √3 times the line voltage.
+                        svdE1 = 1.732 * svdK1 * (svdW1 / svdSeg1sv / (svdPF / 100) / Math.Sqrt(3)) * svdDFS1 / svdCM1;
                         break;
 					case 2:
                         svdE1 = svdW1 / svdSeg1sv / (svdPF / 100) * (svdZE1 / 1000) * svdDFS1 * 2;
@@ -860,7 +858,7 @@ namespace VoltageDrop {
             } else if (svdAWselect == 2) {
                 // In watts mode the amps are stored back into svdA1, rounded to 2 places, and the
                 // ampacity check below compares against this value.
-                svdA1 = Math.Round(svdW1 / (svdPF / 100) / svdSeg1sv, digits: 2, mode: MidpointRounding.AwayFromZero);
+                svdA1 = Math.Round(svdW1 / (svdPF / 100) / svdSeg1sv / (svdSource == 3 ? Math.Sqrt(3) : 1), digits: 2, mode: MidpointRounding.AwayFromZero);
             }
             if (svdVPselect == 1) {
                 svdVDVP1 = svdE1;

@@ -577,7 +577,7 @@ namespace VoltageDrop
                 if (svdSource == 1)                 //3 Phase
                 { svdE2 = (2 * (svdK2) * (svdW2 / svdSeg2sv / (svdPF / 100)) * svdDFS2) / svdCM2; }
                 else if (svdSource == 3)                 //3 Phase
-                { svdE2 = (1.732 * (svdK2) * (svdW2 / svdSeg2sv / (svdPF / 100)) * svdDFS2) / svdCM2; }
+                { svdE2 = (1.732 * (svdK2) * (svdW2 / svdSeg2sv / (svdPF / 100) / Math.Sqrt(3)) * svdDFS2) / svdCM2; }
                 else if (svdSource == 2)            //Single Phase
                 { svdE2 = (((svdW2 / svdSeg2sv / (svdPF / 100)) * (svdZE2 / 1000)) * svdDFS2) * 2; }
             }
@@ -613,7 +613,7 @@ namespace VoltageDrop
                 { svdW2 = Math.Round((svdA2 * svdSeg2sv * (svdPF / 100) * Math.Sqrt(3)), 0, MidpointRounding.AwayFromZero); }
             }
             else if (svdAWselect == 2)
-            { svdA2 = Math.Round((svdW2 / (svdPF / 100) / svdSeg2sv), 2, MidpointRounding.AwayFromZero); }
+            { svdA2 = Math.Round((svdW2 / (svdPF / 100) / svdSeg2sv / (svdSource == 3 ? Math.Sqrt(3) : 1)), 2, MidpointRounding.AwayFromZero); }
 
 
             //Voltage Drop Percent Report

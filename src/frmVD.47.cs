@@ -1195,7 +1195,7 @@ namespace VoltageDrop
                 }
                 else if (svdSource == 3)
                 {
-                    svdE6 = 1.732 * svdK6 * (svdW6 / svdSeg6sv / (svdPF / 100)) * svdDFS6 / svdCM6;
+                    svdE6 = 1.732 * svdK6 * (svdW6 / svdSeg6sv / (svdPF / 100) / Math.Sqrt(3)) * svdDFS6 / svdCM6;
                 }
                 else if (svdSource == 2)
                 {
@@ -1234,8 +1234,8 @@ namespace VoltageDrop
                 if (svdSource == 1 || svdSource == 2)
                 {
                     // In amps mode the watts are recomputed from the current, rounded to whole
-                    // watts. Three-phase power adds the square root of 3 factor, but the
-                    // single-phase formula at 1155 used to read watts back does not divide it out.
+                    // watts. Three-phase power adds the square root of 3 factor, which the watts
+                    // mode divides out again.
                     svdW6 = (Math.Round(svdA6 * svdSeg6sv * (svdPF / 100), 0, MidpointRounding.AwayFromZero));
                 }
                 else if (svdSource == 3)
@@ -1247,7 +1247,7 @@ namespace VoltageDrop
             {
                 // In watts mode the displayed current is rounded to 2 decimals. This rounded value
                 // is what the ampacity check at 1233 compares.
-                svdA6 = (Math.Round(svdW6 / (svdPF / 100) / svdSeg6sv, 2, MidpointRounding.AwayFromZero));
+                svdA6 = (Math.Round(svdW6 / (svdPF / 100) / svdSeg6sv / (svdSource == 3 ? Math.Sqrt(3) : 1), 2, MidpointRounding.AwayFromZero));
             }
 
             if (svdVPselect == 1)

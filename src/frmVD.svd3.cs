@@ -412,7 +412,7 @@ namespace VoltageDrop
                 if (svdSource == 1)                 //3 Phase
                 { svdE3 = (2 * (svdK3) * (svdW3 / svdSeg3sv / (svdPF / 100)) * svdDFS3) / svdCM3; }
                 else if (svdSource == 3)                 //3 Phase
-                { svdE3 = (1.732 * (svdK3) * (svdW3 / svdSeg3sv / (svdPF / 100)) * svdDFS3) / svdCM3; }
+                { svdE3 = (1.732 * (svdK3) * (svdW3 / svdSeg3sv / (svdPF / 100) / Math.Sqrt(3)) * svdDFS3) / svdCM3; }
                 else if (svdSource == 2)            //Single Phase
                 { svdE3 = (((svdW3 / svdSeg3sv / (svdPF / 100)) * (svdZE3 / 1000)) * svdDFS3) * 2; }
             }
@@ -448,7 +448,7 @@ namespace VoltageDrop
                 { svdW3 = Math.Round((svdA3 * svdSeg3sv * (svdPF / 100) * Math.Sqrt(3)), 0, MidpointRounding.AwayFromZero); }
             }
             else if (svdAWselect == 2)
-            { svdA3 = Math.Round((svdW3 / (svdPF / 100) / svdSeg3sv), 2, MidpointRounding.AwayFromZero); }
+            { svdA3 = Math.Round((svdW3 / (svdPF / 100) / svdSeg3sv / (svdSource == 3 ? Math.Sqrt(3) : 1)), 2, MidpointRounding.AwayFromZero); }
 
 
             //Voltage Drop Percent Report
