@@ -217,12 +217,12 @@ namespace VoltageDrop
 				lCPP = 0;
 
 			if (tbxLvolts.Text != "" && tbxLvolts.Text != ".")
-				lVolts = Convert.ToDouble(tbxLvolts.Text);
+				lVolts = ToDouble(tbxLvolts.Text);
 			else
 				lVolts = 0;
 
 			if (tbxLdfs.Text != "" && tbxLdfs.Text != ".")
-				lDFS = Convert.ToDouble(tbxLdfs.Text);
+				lDFS = ToDouble(tbxLdfs.Text);
 			else
 				lDFS = 0;
 		
@@ -231,17 +231,17 @@ namespace VoltageDrop
 			if (lSource == 2)
 				lPF = 100;
 			else if (tbxLpf.Text != "" && tbxLpf.Text != ".")
-				lPF = Convert.ToDouble(tbxLpf.Text);
+				lPF = ToDouble(tbxLpf.Text);
 			else
 				lPF = 0;
 
 			if (tbxLat.Text != "" && tbxLat.Text != "." && tbxLat.Text != "-" && tbxLat.Text != "-.")
-				lAT = Convert.ToDouble(tbxLat.Text);
+				lAT = ToDouble(tbxLat.Text);
 			else
 				lAT = 0;
 
 			if (tbxLot.Text != "" && tbxLot.Text != "." && tbxLot.Text != "-" && tbxLot.Text != "-.")
-				lOT = Convert.ToDouble(tbxLot.Text);
+				lOT = ToDouble(tbxLot.Text);
 			else
 				lOT = 0;
 		
@@ -250,12 +250,12 @@ namespace VoltageDrop
 			if (lVDvp == 1)
 			{
 				if (tbxLvd.Text != "" && tbxLvd.Text != ".")
-					lE = Convert.ToDouble(tbxLvd.Text);
+					lE = ToDouble(tbxLvd.Text);
 			}
 			else if (lVDvp == 2)
 			{
 				if (tbxLvd.Text != "" && tbxLvd.Text != ".")
-					lE = ((Convert.ToDouble(tbxLvd.Text))/100)*lVolts;
+					lE = ((ToDouble(tbxLvd.Text))/100)*lVolts;
 			}
 			else
 				lE = 0;

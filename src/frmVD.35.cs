@@ -785,7 +785,7 @@ namespace VoltageDrop
         {
             if (tbxSVDvolts.Text != "" && tbxSVDvolts.Text != ".")
             {
-                svdVolts = System.Convert.ToDouble(tbxSVDvolts.Text);
+                svdVolts = ToDouble(tbxSVDvolts.Text);
             }
             else
             {
@@ -798,7 +798,7 @@ namespace VoltageDrop
             }
             else if (tbxSVDpf.Text != "" && tbxSVDpf.Text != ".")
             {
-                svdPF = System.Convert.ToDouble(tbxSVDpf.Text);
+                svdPF = ToDouble(tbxSVDpf.Text);
             }
             else
             {
@@ -808,7 +808,7 @@ namespace VoltageDrop
             // "-." guards.
             if (tbxSVDat.Text != "" && tbxSVDat.Text != "." && tbxSVDat.Text != "-" && tbxSVDat.Text != "-.")
             {
-                svdAT = System.Convert.ToDouble(tbxSVDat.Text);
+                svdAT = ToDouble(tbxSVDat.Text);
             }
             else
             {
@@ -816,7 +816,7 @@ namespace VoltageDrop
             }
             if (tbxSVDot.Text != "" && tbxSVDot.Text != "." && tbxSVDot.Text != "-" && tbxSVDot.Text != "-.")
             {
-                svdOT = System.Convert.ToDouble(tbxSVDot.Text);
+                svdOT = ToDouble(tbxSVDot.Text);
             }
             else
             {

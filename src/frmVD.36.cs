@@ -910,64 +910,63 @@ namespace VoltageDrop
 		private void svdAmpsWattsUpdate()
 		{
 		   //  Convert Text to Doubles
-		   double svdParsed;
-		   if (tbxSVDamps.Text != "" && tbxSVDamps.Text != "." && double.TryParse(tbxSVDamps.Text, out svdParsed))
+		   if (tbxSVDamps.Text != "" && tbxSVDamps.Text != ".")
 		   {
-			  svdAmps = Convert.ToDouble(tbxSVDamps.Text);
+			  svdAmps = ToDouble(tbxSVDamps.Text);
 		   }
 		   else
 		   {
 			  svdAmps = 0;
 		   }
 
-		   if (tbxSVDamps1.Text != "" && tbxSVDamps1.Text != "." && double.TryParse(tbxSVDamps1.Text, out svdParsed))
+		   if (tbxSVDamps1.Text != "" && tbxSVDamps1.Text != ".")
 		   {
-			  svdAmps1 = Convert.ToDouble(tbxSVDamps1.Text);
+			  svdAmps1 = ToDouble(tbxSVDamps1.Text);
 		   }
 		   else
 		   {
 			  svdAmps1 = 0;
 		   }
 
-		   if (tbxSVDamps2.Text != "" && tbxSVDamps2.Text != "." && double.TryParse(tbxSVDamps2.Text, out svdParsed))
+		   if (tbxSVDamps2.Text != "" && tbxSVDamps2.Text != ".")
 		   {
-			  svdAmps2 = Convert.ToDouble(tbxSVDamps2.Text);
+			  svdAmps2 = ToDouble(tbxSVDamps2.Text);
 		   }
 		   else
 		   {
 			  svdAmps2 = 0;
 		   }
 
-		   if (tbxSVDamps3.Text != "" && tbxSVDamps3.Text != "." && double.TryParse(tbxSVDamps3.Text, out svdParsed))
+		   if (tbxSVDamps3.Text != "" && tbxSVDamps3.Text != ".")
 		   {
-			  svdAmps3 = Convert.ToDouble(tbxSVDamps3.Text);
+			  svdAmps3 = ToDouble(tbxSVDamps3.Text);
 		   }
 		   else
 		   {
 			  svdAmps3 = 0;
 		   }
 
-		   if (tbxSVDamps4.Text != "" && tbxSVDamps4.Text != "." && double.TryParse(tbxSVDamps4.Text, out svdParsed))
+		   if (tbxSVDamps4.Text != "" && tbxSVDamps4.Text != ".")
 		   {
-			  svdAmps4 = Convert.ToDouble(tbxSVDamps4.Text);
+			  svdAmps4 = ToDouble(tbxSVDamps4.Text);
 		   }
 		   else
 		   {
 			  svdAmps4 = 0;
 		   }
 
-		   if (tbxSVDamps5.Text != "" && tbxSVDamps5.Text != "." && double.TryParse(tbxSVDamps5.Text, out svdParsed))
+		   if (tbxSVDamps5.Text != "" && tbxSVDamps5.Text != ".")
 		   {
-			  svdAmps5 = Convert.ToDouble(tbxSVDamps5.Text);
+			  svdAmps5 = ToDouble(tbxSVDamps5.Text);
 		   }
 		   else
 		   {
 			  svdAmps5 = 0;
 		   }
 
-		   if (tbxSVDamps6.Text != "" && tbxSVDamps6.Text != "." && double.TryParse(tbxSVDamps6.Text, out svdParsed))
+		   if (tbxSVDamps6.Text != "" && tbxSVDamps6.Text != ".")
 		   {
-			  svdAmps6 = Convert.ToDouble(tbxSVDamps6.Text);
+			  svdAmps6 = ToDouble(tbxSVDamps6.Text);
 		   }
 		   else
 		   {

@@ -734,7 +734,7 @@ namespace VoltageDrop
         {
             if (tbxSVDvolts.Text != "" && tbxSVDvolts.Text != ".")
             {
-                svdSegsv  = Convert.ToDouble (tbxSVDvolts.Text);
+                svdSegsv  = ToDouble (tbxSVDvolts.Text);
             }
             else
             {
@@ -742,7 +742,7 @@ namespace VoltageDrop
             }
             if (tbxSVDdfs.Text != "" && tbxSVDdfs.Text != ".")
             {
-                svdDFS    = Convert.ToDouble (tbxSVDdfs.Text);
+                svdDFS    = ToDouble (tbxSVDdfs.Text);
             }
             else
             {

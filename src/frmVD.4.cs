@@ -53,11 +53,11 @@ namespace VoltageDrop
 			
 			// convert the textboxes to doubles
 			if (this.tbxVDvolts.Text != "" && this.tbxVDvolts.Text != ".")
-				vdVolts = Convert.ToDouble(this.tbxVDvolts.Text);
+				vdVolts = ToDouble(this.tbxVDvolts.Text);
 			else
 				vdVolts = 0;
 			if (this.tbxVDamps.Text != "" && this.tbxVDamps.Text != ".")
-				vdAmps = Convert.ToDouble(this.tbxVDamps.Text);
+				vdAmps = ToDouble(this.tbxVDamps.Text);
 			else
 				vdAmps = 0;
 			// DC circuits have no power factor, so it is pinned at 100 and the PF box is ignored.
@@ -65,7 +65,7 @@ namespace VoltageDrop
 			if (vdSource == 2)
 				vdPF = 100;
 			else if (this.tbxVDpf.Text != "" && this.tbxVDpf.Text != ".")
-				vdPF = Convert.ToDouble(this.tbxVDpf.Text);
+				vdPF = ToDouble(this.tbxVDpf.Text);
 			else
 				vdPF = 0;
 
@@ -73,7 +73,7 @@ namespace VoltageDrop
 				this.tbxVDat.Text != "." &&
 				this.tbxVDat.Text != "-" &&
 				this.tbxVDat.Text != "-.")
-				vdAT = Convert.ToDouble(this.tbxVDat.Text);
+				vdAT = ToDouble(this.tbxVDat.Text);
 			else
 				vdAT = 0;
 			
@@ -81,12 +81,12 @@ namespace VoltageDrop
 				this.tbxVDot.Text != "." &&
 				this.tbxVDot.Text != "-" &&
 				this.tbxVDot.Text != "-.")
-				vdOT = Convert.ToDouble(this.tbxVDot.Text);
+				vdOT = ToDouble(this.tbxVDot.Text);
 			else
 				vdOT = 0;
 
 			if (this.tbxVDdfs.Text != "" && this.tbxVDdfs.Text != ".")
-				vdDFS = Convert.ToDouble(this.tbxVDdfs.Text);
+				vdDFS = ToDouble(this.tbxVDdfs.Text);
 			else
 				vdDFS = 0;
 

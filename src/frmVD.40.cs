@@ -776,7 +776,7 @@ namespace VoltageDrop {
             // this, as the event handlers do.
             svdSeg1sv = svdSeglv;
             if (tbxSVDdfs1.Text != "" && tbxSVDdfs1.Text != ".") {
-                svdDFS1 = Convert.ToDouble(tbxSVDdfs1.Text);
+                svdDFS1 = ToDouble(tbxSVDdfs1.Text);
             } else {
                 svdDFS1 = 0;
             }

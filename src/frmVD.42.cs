@@ -528,9 +528,8 @@ namespace VoltageDrop
             svdSeg2sv = svdSeg1lv;
 
             //Distance of Run 2
-            double dfs2;
-            if (tbxSVDdfs2.Text != "" && tbxSVDdfs2.Text != "." && double.TryParse(tbxSVDdfs2.Text, out dfs2))
-            { svdDFS2 = dfs2; }
+            if (tbxSVDdfs2.Text != "" && tbxSVDdfs2.Text != ".")
+            { svdDFS2 = ToDouble(tbxSVDdfs2.Text); }
             else { svdDFS2 = 0; }
 
             //Circular Mils

@@ -876,7 +876,7 @@ public partial class frmVD : System.Windows.Forms.Form, Manco.Licensing.ILicense
         svdSeg5sv = svdSeg4lv;
         if (tbxSVDdfs5.Text != "" & tbxSVDdfs5.Text != ".")
         {
-            svdDFS5 = Convert.ToDouble(tbxSVDdfs5.Text);
+            svdDFS5 = ToDouble(tbxSVDdfs5.Text);
         }
         else
             svdDFS5 = 0;

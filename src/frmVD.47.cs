@@ -1132,7 +1132,7 @@ namespace VoltageDrop
 
             if ((tbxSVDdfs6.Text != "") && (tbxSVDdfs6.Text != "."))
             {
-                svdDFS6 = Convert.ToDouble(tbxSVDdfs6.Text);
+                svdDFS6 = ToDouble(tbxSVDdfs6.Text);
             }
             else
             {

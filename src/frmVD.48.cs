@@ -13,7 +13,7 @@ namespace VoltageDrop
 		{
 			if( tbxIpf.Text != "" && tbxIpf.Text != "." && iSource != 2 )
 			{
-				iPF = Convert.ToDouble( tbxIpf.Text );
+				iPF = ToDouble( tbxIpf.Text );
 			}
 			else
 			{
@@ -22,7 +22,7 @@ namespace VoltageDrop
 
 			if( tbxIdfs.Text != "" && tbxIdfs.Text != "." )
 			{
-				iDFS = Convert.ToDouble( tbxIdfs.Text );
+				iDFS = ToDouble( tbxIdfs.Text );
 			}
 			else
 			{
@@ -33,7 +33,7 @@ namespace VoltageDrop
 			// Otherwise the field parses as a number.
 			if( tbxIot.Text != "" && tbxIot.Text != "." && tbxIot.Text != "-" && tbxIot.Text != "-." )
 			{
-				iOT = Convert.ToDouble( tbxIot.Text );
+				iOT = ToDouble( tbxIot.Text );
 			}
 			else
 			{

@@ -241,7 +241,7 @@ namespace VoltageDrop
 		{
 			if (tbxMWSvolts.Text != "" && tbxMWSvolts.Text != ".")
 			{
-				mwsVolts = Convert.ToDouble(tbxMWSvolts.Text);
+				mwsVolts = ToDouble(tbxMWSvolts.Text);
 			}
 			else
 			{
@@ -250,7 +250,7 @@ namespace VoltageDrop
 
 			if (tbxMWSamps.Text != "" && tbxMWSamps.Text != ".")
 			{
-				mwsAmps = Convert.ToDouble(tbxMWSamps.Text, System.Globalization.CultureInfo.InvariantCulture);
+				mwsAmps = ToDouble(tbxMWSamps.Text);
 			}
 			else
 			{
@@ -266,7 +266,7 @@ namespace VoltageDrop
 			{
 				if (tbxMWSpf.Text != "" && tbxMWSpf.Text != ".")
 				{
-					mwsPF = Convert.ToDouble(tbxMWSpf.Text);
+					mwsPF = ToDouble(tbxMWSpf.Text);
 				}
 				else
 				{
@@ -276,7 +276,7 @@ namespace VoltageDrop
 
 			if (tbxMWSat.Text != "" && tbxMWSat.Text != "." && tbxMWSat.Text != "-" && tbxMWSat.Text != "-.")
 			{
-				mwsAT = Convert.ToDouble(tbxMWSat.Text);
+				mwsAT = ToDouble(tbxMWSat.Text);
 			}
 			else
 			{
@@ -285,7 +285,7 @@ namespace VoltageDrop
 
 			if (tbxMWSot.Text != "" && tbxMWSot.Text != "." && tbxMWSot.Text != "-" && tbxMWSot.Text != "-.")
 			{
-				mwsOT = Convert.ToDouble(tbxMWSot.Text);
+				mwsOT = ToDouble(tbxMWSot.Text);
 			}
 			else
 			{
@@ -296,7 +296,7 @@ namespace VoltageDrop
 			{
 				if (tbxMWSvd.Text != "" && tbxMWSvd.Text != ".")
 				{
-					mwsE = Convert.ToDouble(tbxMWSvd.Text);
+					mwsE = ToDouble(tbxMWSvd.Text);
 				}
 				else
 				{
@@ -311,7 +311,7 @@ namespace VoltageDrop
 					// The percent mode turns the drop into volts against the supply. Example: 3 on
 					// 480 V gives 14.4 V. The volts field must therefore be read before this
 					// point.
-					mwsE = (Convert.ToDouble(tbxMWSvd.Text)/100) * mwsVolts;
+					mwsE = (ToDouble(tbxMWSvd.Text)/100) * mwsVolts;
 				}
 				else
 				{
@@ -321,7 +321,7 @@ namespace VoltageDrop
 
 			if (tbxMWSdfs.Text != "" && tbxMWSdfs.Text != ".")
 			{
-				mwsDFS = Convert.ToDouble(tbxMWSdfs.Text);
+				mwsDFS = ToDouble(tbxMWSdfs.Text);
 			}
 			else
 			{

@@ -890,5 +890,17 @@ namespace VoltageDrop
             Application.Idle -= Application_Idle;
             Splash.StopSplashScreen();
         }
+
+        /// <summary>
+        /// Reads an input box as a number with the point as decimal separator, the only one the
+        /// key filters let through, whatever the locale. Text that is no number, such as a
+        /// second point left in the box after the input error, reads as 0.
+        /// </summary>
+        private static double ToDouble(string text)
+        {
+            double value;
+            double.TryParse(text, System.Globalization.NumberStyles.Float, System.Globalization.CultureInfo.InvariantCulture, out value);
+            return value;
+        }
     }
 }

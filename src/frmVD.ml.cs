@@ -18,12 +18,12 @@ namespace VoltageDrop
 				mlCPP = 0;
 
 			if (tbxMLvolts.Text != "" && tbxMLvolts.Text != ".")
-				mlVolts = Convert.ToDouble(tbxMLvolts.Text);
+				mlVolts = ToDouble(tbxMLvolts.Text);
 			else
 				mlVolts = 0;
 
 			if (tbxMLamps.Text != "" && tbxMLamps.Text != ".")
-				mlAmps = Convert.ToDouble(tbxMLamps.Text);
+				mlAmps = ToDouble(tbxMLamps.Text);
 			else
 				mlAmps = 0;
 
@@ -32,17 +32,17 @@ namespace VoltageDrop
 			if (mlSource == 2)
 				mlPF = 100;
 			else if (tbxMLpf.Text != "" && tbxMLpf.Text != ".")
-				mlPF = Convert.ToDouble(tbxMLpf.Text);
+				mlPF = ToDouble(tbxMLpf.Text);
 			else
 				mlPF = 0;
 
 			if (tbxMLat.Text != "" && tbxMLat.Text != "." && tbxMLat.Text != "-" && tbxMLat.Text != "-.")
-				mlAT = Convert.ToDouble(tbxMLat.Text);
+				mlAT = ToDouble(tbxMLat.Text);
 			else
 				mlAT = 0;
 
 			if (tbxMLot.Text != "" && tbxMLot.Text != "." && tbxMLot.Text != "-" && tbxMLot.Text != "-.")
-				mlOT = Convert.ToDouble(tbxMLot.Text);
+				mlOT = ToDouble(tbxMLot.Text);
 			else
 				mlOT = 0;
 
@@ -51,12 +51,12 @@ namespace VoltageDrop
 			if (mlVDvp == 1)
 			{
 				if (tbxMLvd.Text != "" && tbxMLvd.Text != ".")
-					mlE = Convert.ToDouble(tbxMLvd.Text);
+					mlE = ToDouble(tbxMLvd.Text);
 			}
 			else if (mlVDvp == 2)
 			{
 				if (tbxMLvd.Text != "" && tbxMLvd.Text != ".")
-					mlE = ((Convert.ToDouble(tbxMLvd.Text))/100)*mlVolts;
+					mlE = ((ToDouble(tbxMLvd.Text))/100)*mlVolts;
 			}
 			else
 				mlE = 0;

@@ -19,7 +19,7 @@ namespace VoltageDrop
 
             if (tbxSVDdfs4.Text != "" && tbxSVDdfs4.Text != ".")
             {
-                if (!double.TryParse(tbxSVDdfs4.Text, out svdDFS4)) { svdDFS4 = 0; }
+                svdDFS4 = ToDouble(tbxSVDdfs4.Text);
             }
             else { svdDFS4 = 0; }
 

@@ -365,7 +365,7 @@ namespace VoltageDrop
 
             //Distance of Run 3
             if (tbxSVDdfs3.Text != "" && tbxSVDdfs3.Text != ".")
-            { svdDFS3 = Convert.ToDouble(tbxSVDdfs3.Text); }
+            { svdDFS3 = ToDouble(tbxSVDdfs3.Text); }
             else { svdDFS3 = 0; }
 
             //Circular Mils
