@@ -727,7 +727,7 @@ namespace VoltageDrop
 			else if (mws500numPC == mws600numPC && mws500numPC * mws500amps >= mwsAmps)
 			{
 				// *** PC greater than 1 *** 
-				if (mws600numPC >= mws500numPCca)
+				if (mws500numPC >= mws500numPCca)
 				{
 					mwsCPP = mws500numPC;
 				}
