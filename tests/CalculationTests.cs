@@ -1,4 +1,7 @@
+using System.Globalization;
 using System.Linq;
+using System.Threading;
+using System.Windows.Forms;
 using Xunit;
 
 namespace VoltageDrop.Tests
@@ -140,6 +143,27 @@ namespace VoltageDrop.Tests
 				Assert.Equal("0.00766 Ohms", h["lblMWSci"]);
 			}
 		}
+
+		[Fact]
+		public void PointIsTheDecimalSeparatorInAnyLocale()
+		{
+			var culture = Thread.CurrentThread.CurrentCulture;
+			Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+			try
+			{
+				using (var h = new Harness())
+				{
+					h["tbxMWSvolts"] = "120.0";
+					h["tbxMWSamps"] = "16.0";
+					Assert.Equal("#12", h["lblMWScs"]);
+					Assert.Equal("0,173582 Ohms", h["lblMWSci"]);
+				}
+			}
+			finally
+			{
+				Thread.CurrentThread.CurrentCulture = culture;
+			}
+		}
 	}
 
 	public class MaximumLoadTabTests
@@ -230,6 +254,44 @@ namespace VoltageDrop.Tests
 				Assert.Equal("7.53 Volts", h["lblSVDvdv"]);
 				Assert.Equal("3.14 %", h["lblSVDvdp"]);
 				Assert.Equal("0.888 Ohms", h["lblSVDci"]);
+			}
+		}
+
+		[Fact]
+		public void ThreePhaseWattsGiveTheLineCurrent()
+		{
+			using (var h = new Harness())
+			{
+				h.Check("rdoSVD3p");
+				h["tbxSVDvolts"] = "208";
+				h["tbxSVDpf"] = "100";
+				h.Shown("btnSVDamps");
+				h.Get<Button>("btnSVDamps").PerformClick();
+				string[] rows = { "", "1", "2", "3", "4", "5", "6" };
+				foreach (string r in rows)
+				{
+					h["tbxSVDamps" + r] = "720";
+					h["tbxSVDdfs" + r] = "50";
+					h.Select("cbxSVDcs" + r, "10");
+				}
+				Assert.Equal(new[] { "13.99", "12.08", "10.12", "8.14", "6.13", "4.1", "2.05" }, rows.Select(r => h["tbxSVDa" + r]));
+				Assert.Equal(new[] { "1.45", "1.25", "1.05", "0.85", "0.64", "0.43", "0.21" }, rows.Select(r => h["tbxSVDvdvp" + r]));
+				Assert.Equal("5.88 Volts", h["lblSVDvdv"]);
+			}
+		}
+
+		[Fact]
+		public void TextWithASecondPointReadsAsNoLoad()
+		{
+			using (var h = new Harness())
+			{
+				h["tbxSVDvolts"] = "240";
+				h["tbxSVDamps"] = "5";
+				h["tbxSVDdfs"] = "100";
+				h.Select("cbxSVDcs", "10");
+				h.TypeRefused("tbxSVDamps", "5.0.");
+				h["tbxSVDdfs"] = "50";
+				Assert.Equal("", h["tbxSVDvdvp"]);
 			}
 		}
 	}

@@ -1,4 +1,5 @@
 using System;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using VoltageDrop;
@@ -51,6 +52,20 @@ namespace VoltageDrop.Tests
 			for (Control p = c.Parent; p != null; p = p.Parent)
 				if (p is TabPage) Get<TabControl>("tclVD").SelectedTab = (TabPage)p;
 			return c.Visible;
+		}
+
+		/// <summary>Types text that the form refuses, and closes the input error that it shows.</summary>
+		public void TypeRefused(string name, string text)
+		{
+			var timer = new Timer { Interval = 100 };
+			timer.Tick += (s, e) =>
+			{
+				foreach (Form f in Application.OpenForms.Cast<Form>().ToArray())
+					if (f.GetType().Name == "MessageBoxForm") f.Close();
+			};
+			timer.Start();
+			this[name] = text;
+			timer.Stop();
 		}
 
 		public void Check(string name)
