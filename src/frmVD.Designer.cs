@@ -165,7 +165,7 @@ namespace VoltageDrop
 			this.tbxLot = new System.Windows.Forms.TextBox();
 			this.lblLdfs = new System.Windows.Forms.Label();
 			this.tbxLdfs = new System.Windows.Forms.TextBox();
-			this.label6 = new System.Windows.Forms.Label();
+			this.lblLdfsOneWay = new System.Windows.Forms.Label();
 			this.gbxLvd = new System.Windows.Forms.GroupBox();
 			this.rdoLvdV = new System.Windows.Forms.RadioButton();
 			this.rdoLvdP = new System.Windows.Forms.RadioButton();
@@ -1873,7 +1873,7 @@ namespace VoltageDrop
 			this.gbxLinput.Controls.Add(this.tbxLot);
 			this.gbxLinput.Controls.Add(this.lblLdfs);
 			this.gbxLinput.Controls.Add(this.tbxLdfs);
-			this.gbxLinput.Controls.Add(this.label6);
+			this.gbxLinput.Controls.Add(this.lblLdfsOneWay);
 			this.gbxLinput.Controls.Add(this.gbxLvd);
 			this.gbxLinput.Controls.Add(this.lblLcpp);
 			this.gbxLinput.Controls.Add(this.nudLcpp);
@@ -2026,13 +2026,13 @@ namespace VoltageDrop
 			this.tbxLdfs.KeyPress += new System.Windows.Forms.KeyPressEventHandler(this.tbxLdfs_KeyPress);
 			this.tbxLdfs.TextChanged += new System.EventHandler(this.tbxLdfs_TextChanged);
 			// 
-			// label6
+			// lblLdfsOneWay
 			// 
-			this.label6.Location = new System.Drawing.Point(285, 167);
-			this.label6.Name = "label6";
-			this.label6.Size = new System.Drawing.Size(65, 20);
-			this.label6.TabIndex = 13;
-			this.label6.Text = "one way";
+			this.lblLdfsOneWay.Location = new System.Drawing.Point(285, 167);
+			this.lblLdfsOneWay.Name = "lblLdfsOneWay";
+			this.lblLdfsOneWay.Size = new System.Drawing.Size(65, 20);
+			this.lblLdfsOneWay.TabIndex = 13;
+			this.lblLdfsOneWay.Text = "one way";
 			// 
 			// gbxLvd
 			// 

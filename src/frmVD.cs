@@ -697,7 +697,7 @@ namespace VoltageDrop
 		private System.Windows.Forms.Label lblLnoATCF;
 		private System.Windows.Forms.GroupBox gbxLinput;
 		private System.Windows.Forms.TextBox tbxLdfs;
-		private System.Windows.Forms.Label label6;
+		private System.Windows.Forms.Label lblLdfsOneWay;
         private System.Windows.Forms.GroupBox gbxLvd;
 		private System.Windows.Forms.RadioButton rdoLvdP;
 		private System.Windows.Forms.RadioButton rdoLvdV;
