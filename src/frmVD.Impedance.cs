@@ -50,11 +50,11 @@ namespace VoltageDrop
 			// value it held from an earlier call.
 			if( cbxIconductorM.SelectedIndex == 0 )
 			{
-				iR2alfa = (double)0.00323;
+				iR2alfa = 0.00323;
 			}
 			else if( cbxIconductorM.SelectedIndex == 1 )
 			{
-				iR2alfa = (double)0.0033;
+				iR2alfa = 0.0033;
 			}
 
 			// Uses iZ and iX, so it must come after the three lookups above. It is per-unit

@@ -21,10 +21,10 @@ namespace VoltageDrop
 		{
 			// Only digits, '.', backspace and '-' get through. Pasted text bypasses this check,
 			// which is why TextChanged validates again.
-			if ((int)e.KeyChar >= 48 && (int)e.KeyChar <= 57 ||
-				(int)e.KeyChar == 46 ||
-				(int)e.KeyChar == 8 ||
-				(int)e.KeyChar == 45)
+			if (e.KeyChar >= 48 && e.KeyChar <= 57 ||
+				e.KeyChar == 46 ||
+				e.KeyChar == 8 ||
+				e.KeyChar == 45)
 			{
 				//Ok
 				e.Handled = false;
@@ -59,10 +59,10 @@ namespace VoltageDrop
 
 		void tbxMLat_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if ((int)e.KeyChar >= 48 && (int)e.KeyChar <= 57 ||
-				(int)e.KeyChar == 46 ||
-				(int)e.KeyChar == 8 ||
-				(int)e.KeyChar == 45)
+			if (e.KeyChar >= 48 && e.KeyChar <= 57 ||
+				e.KeyChar == 46 ||
+				e.KeyChar == 8 ||
+				e.KeyChar == 45)
 			{
 				//Ok
 				e.Handled = false;
@@ -96,9 +96,9 @@ namespace VoltageDrop
 		void tbxMLvd_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
 			// The drop field takes no minus sign; a negative drop is not accepted.
-			if ((int)e.KeyChar >= 48 && (int)e.KeyChar <= 57 ||
-				(int)e.KeyChar == 46 ||
-				(int)e.KeyChar == 8)
+			if (e.KeyChar >= 48 && e.KeyChar <= 57 ||
+				e.KeyChar == 46 ||
+				e.KeyChar == 8)
 			{
 				//Ok
 				e.Handled = false;
@@ -142,8 +142,8 @@ namespace VoltageDrop
 
 			// The count field takes only digits and backspace. Rejected keys reselect the text so
 			// the next digit replaces it.
-			if ((int)e.KeyChar >= 48 && (int)e.KeyChar <= 57 ||
-				(int)e.KeyChar == 8)
+			if (e.KeyChar >= 48 && e.KeyChar <= 57 ||
+				e.KeyChar == 8)
 			{
 				//Ok
 				e.Handled = false;
@@ -383,7 +383,7 @@ namespace VoltageDrop
 			// the per-conductor values as they were from the last run.
 			if (mwsSource == 1 || mwsSource == 3) //1Ph or 3Ph
 			{
-				switch (cbxMWScsM.Text.ToString())
+				switch (cbxMWScsM.Text)
 				{
 					case "1/0":
 						mws1OPCupdate();
@@ -425,7 +425,7 @@ namespace VoltageDrop
 			}
 			else if (mwsSource == 2) //DC
 			{
-				switch (cbxMWScsM.Text.ToString())
+				switch (cbxMWScsM.Text)
 				{
 					case "1/0":
 						mws1OPCupdate();

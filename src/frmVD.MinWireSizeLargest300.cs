@@ -20,7 +20,7 @@ namespace VoltageDrop
             if (mwsAmps <= mws14amps)
             {
                 mwsMWSca = "14";
-                mwsCAcompare = (int)8;
+                mwsCAcompare = 8;
                 // The mwsCM value set here is kept only if no voltage-drop size passes, since
                 // every passing check below overwrites it.
                 mwsCM = t8[8, 0];
@@ -28,92 +28,92 @@ namespace VoltageDrop
             else if (mwsAmps > mws14amps & mwsAmps <= mws12amps)
             {
                 mwsMWSca = "12";
-                mwsCAcompare = (int)9;
+                mwsCAcompare = 9;
                 mwsCM = t8[9, 0];
             }
             else if (mwsAmps > mws12amps & mwsAmps <= mws10amps)
             {
                 mwsMWSca = "10";
-                mwsCAcompare = (int)10;
+                mwsCAcompare = 10;
                 mwsCM = t8[10, 0];
             }
             else if (mwsAmps > mws10amps & mwsAmps <= mws8amps)
             {
                 mwsMWSca = "8";
-                mwsCAcompare = (int)11;
+                mwsCAcompare = 11;
                 mwsCM = t8[11, 0];
             }
             else if (mwsAmps > mws8amps & mwsAmps <= mws6amps)
             {
                 mwsMWSca = "6";
-                mwsCAcompare = (int)12;
+                mwsCAcompare = 12;
                 mwsCM = t8[12, 0];
             }
             else if (mwsAmps > mws6amps & mwsAmps <= mws4amps)
             {
                 mwsMWSca = "4";
-                mwsCAcompare = (int)13;
+                mwsCAcompare = 13;
                 mwsCM = t8[13, 0];
             }
             else if (mwsAmps > mws4amps & mwsAmps <= mws3amps)
             {
                 mwsMWSca = "3";
-                mwsCAcompare = (int)14;
+                mwsCAcompare = 14;
                 mwsCM = t8[14, 0];
             }
             else if (mwsAmps > mws3amps & mwsAmps <= mws2amps)
             {
                 mwsMWSca = "2";
-                mwsCAcompare = (int)15;
+                mwsCAcompare = 15;
                 mwsCM = t8[15, 0];
             }
             else if (mwsAmps > mws2amps & mwsAmps <= mws1amps)
             {
                 mwsMWSca = "1";
-                mwsCAcompare = (int)16;
+                mwsCAcompare = 16;
                 mwsCM = t8[16, 0];
             }
             else if (mwsAmps > mws1amps & mwsAmps <= mws1Oamps)
             {
                 mwsMWSca = "1/0";
-                mwsCAcompare = (int)17;
+                mwsCAcompare = 17;
                 mwsCM = t8[17, 0];
             }
             else if (mwsAmps > mws1Oamps & mwsAmps <= mws2Oamps)
             {
                 mwsMWSca = "2/0";
-                mwsCAcompare = (int)18;
+                mwsCAcompare = 18;
                 mwsCM = t8[18, 0];
             }
             else if (mwsAmps > mws2Oamps & mwsAmps <= mws3Oamps)
             {
                 mwsMWSca = "3/0";
-                mwsCAcompare = (int)19;
+                mwsCAcompare = 19;
                 mwsCM = t8[19, 0];
             }
             else if (mwsAmps > mws3Oamps & mwsAmps <= mws4Oamps)
             {
                 mwsMWSca = "4/0";
-                mwsCAcompare = (int)20;
+                mwsCAcompare = 20;
                 mwsCM = t8[20, 0];
             }
             else if (mwsAmps > mws4Oamps & mwsAmps <= mws250amps)
             {
                 mwsMWSca = "250";
-                mwsCAcompare = (int)21;
+                mwsCAcompare = 21;
                 mwsCM = t8[21, 0];
             }
             else if (mwsAmps > mws250amps & mwsAmps <= mws300amps)
             {
                 mwsMWSca = "300";
-                mwsCAcompare = (int)22;
+                mwsCAcompare = 22;
                 mwsCM = t8[22, 0];
             }
             else
             {
                 // Above the 300 rating no single-conductor size applies. Index 0 is below every
                 // real row, and the parallel fallback handles this case.
-                mwsCAcompare = (int)0;
+                mwsCAcompare = 0;
             }
             // Sources 1 and 2 use the factor 2 for the out-and-back run. Source 3 uses 1.732 (√3)
             // in the same formula.
@@ -125,171 +125,171 @@ namespace VoltageDrop
                 // below 1 raises the requirement.
                 if ((2*mwsK14 * mwsAmps * mwsCLampsFactor) * (1 / mwsATCF) * mwsDFS / mwsE < t8[8, 0] && (mwsSource == 2 || mwsSource == 1 && cbxMWSconductorM.SelectedIndex == 0))
                 {
-                    mwsCMt14 = (int)1;
+                    mwsCMt14 = 1;
                     mwsMWSvd = "14";
-                    mwsVDcompare = (int)8;
+                    mwsVDcompare = 8;
                     mwsCM = t8[8, 0];
                 }
                 else
                 {
-                    mwsCMt14 = (int)0;
+                    mwsCMt14 = 0;
                 }
                 // Each later check requires every smaller flag to be 0. The first, smallest
                 // passing size wins, and no larger size overwrites mwsMWSvd, mwsVDcompare or
                 // mwsCM.
                 if (((2 * mwsK12 * mwsAmps * mwsCLampsFactor)) * (1 / mwsATCF) * mwsDFS / mwsE < t8[9, 0] && mwsCMt14 == 0)
                 {
-                    mwsCMt12 = (int)1;
+                    mwsCMt12 = 1;
                     mwsMWSvd = "12";
-                    mwsVDcompare = (int)9;
+                    mwsVDcompare = 9;
                     mwsCM = t8[9, 0];
                 }
                 else
                 {
-                    mwsCMt12 = (int)0;
+                    mwsCMt12 = 0;
                 }
                 if (((2 * mwsK10 * mwsAmps * mwsCLampsFactor)) * (1 / mwsATCF) * mwsDFS / mwsE < t8[10, 0] && mwsCMt12 == 0 && mwsCMt14 == 0)
                 {
-                    mwsCMt10 = (int)1;
+                    mwsCMt10 = 1;
                     mwsMWSvd = "10";
-                    mwsVDcompare = (int)10;
+                    mwsVDcompare = 10;
                     mwsCM = t8[10, 0];
                 }
             else
                 {
-                    mwsCMt10 = (int)0;
+                    mwsCMt10 = 0;
                 }
                 if ((2 * mwsK8 * mwsAmps * mwsCLampsFactor) * (1 / mwsATCF) * mwsDFS / mwsE < t8[11, 0] && mwsCMt10 == 0 & mwsCMt12 == 0 && mwsCMt14 == 0)
                 {
-                    mwsCMt8 = (int)1;
+                    mwsCMt8 = 1;
                     mwsMWSvd = "8";
-                    mwsVDcompare = (int)11;
+                    mwsVDcompare = 11;
                     mwsCM = t8[11, 0];
                 }
                 else
                 {
-                    mwsCMt8 = (int)0;
+                    mwsCMt8 = 0;
                 }
                 if ((2 * mwsK6 * mwsAmps * mwsCLampsFactor) * (1 / mwsATCF) * mwsDFS / mwsE < t8[12, 0] && mwsCMt8 == 0 && mwsCMt10 == 0 && mwsCMt12 == 0 && mwsCMt14 == 0)
                 {
-                    mwsCMt6 = (int)1;
+                    mwsCMt6 = 1;
                     mwsMWSvd = "6";
-                    mwsVDcompare = (int)12;
+                    mwsVDcompare = 12;
                     mwsCM = t8[12, 0];
                 }
             else
                 {
-                    mwsCMt6 = (int)0;
+                    mwsCMt6 = 0;
                 }
                 if ((2 * mwsK4 * mwsAmps * mwsCLampsFactor) * (1 / mwsATCF) * mwsDFS / mwsE < t8[13, 0] && mwsCMt6 == 0 && mwsCMt8 == 0 && mwsCMt10 == 0 && mwsCMt12 == 0 && mwsCMt14 == 0)
                 {
-                    mwsCMt4 = (int)1;
+                    mwsCMt4 = 1;
                     mwsMWSvd = "4";
-                    mwsVDcompare = (int)13;
+                    mwsVDcompare = 13;
                     mwsCM = t8[13, 0];
                 }
             else
                 {
-                    mwsCMt4 = (int)0;
+                    mwsCMt4 = 0;
                 }
                 if ((2 * mwsK3 * mwsAmps * mwsCLampsFactor) * (1 / mwsATCF) * mwsDFS / mwsE < t8[14, 0] && mwsCMt4 == 0 && mwsCMt6 == 0 && mwsCMt8 == 0 && mwsCMt10 == 0 && mwsCMt12 == 0 && mwsCMt14 == 0)
                 {
-                    mwsCMt3 = (int)1;
+                    mwsCMt3 = 1;
                     mwsMWSvd = "3";
-                    mwsVDcompare = (int)14;
+                    mwsVDcompare = 14;
                     mwsCM = t8[14, 0];
                 }
                 else
                 {
-                    mwsCMt3 = (int)0;
+                    mwsCMt3 = 0;
                 }
                 if ((2 * mwsK2 * mwsAmps * mwsCLampsFactor) * (1 / mwsATCF) * mwsDFS / mwsE < t8[15, 0] && mwsCMt3 == 0 && mwsCMt4 == 0 && mwsCMt6 == 0 && mwsCMt8 == 0 && mwsCMt10 == 0 && mwsCMt12 == 0 && mwsCMt14 == 0)
                 {
-                    mwsCMt2 = (int)1;
+                    mwsCMt2 = 1;
                     mwsMWSvd = "2";
-                    mwsVDcompare = (int)15;
+                    mwsVDcompare = 15;
                     mwsCM = t8[15, 0];
                 }
                 else
                 {
-                    mwsCMt2 = (int)0;
+                    mwsCMt2 = 0;
                 }
                 if ((2 * mwsK1 * mwsAmps * mwsCLampsFactor) * (1 / mwsATCF) * mwsDFS / mwsE < t8[16, 0] && mwsCMt2 == 0 && mwsCMt3 == 0 && mwsCMt4 == 0 && mwsCMt6 == 0 && mwsCMt8 == 0 && mwsCMt10 == 0 && mwsCMt12 == 0 && mwsCMt14 == 0)
                 {
-                    mwsCMt1 = (int)1;
+                    mwsCMt1 = 1;
                     mwsMWSvd = "1";
-                    mwsVDcompare = (int)16;
+                    mwsVDcompare = 16;
                     mwsCM = t8[16, 0];
                 }
             else
                 {
-                    mwsCMt1 = (int)0;
+                    mwsCMt1 = 0;
                 }
                 if ((2 * mwsK1O * mwsAmps * mwsCLampsFactor) * (1 / mwsATCF) * mwsDFS / mwsE < t8[17, 0] && mwsCMt1 == 0 && mwsCMt2 == 0 && mwsCMt3 == 0 && mwsCMt4 == 0 && mwsCMt6 == 0 && mwsCMt8 == 0 && mwsCMt10 == 0 && mwsCMt12 == 0 && mwsCMt14 == 0)
                 {
-                    mwsCMt1O = (int)1;
+                    mwsCMt1O = 1;
                     mwsMWSvd = "1/0";
-                    mwsVDcompare = (int)17;
+                    mwsVDcompare = 17;
                     mwsCM = t8[17, 0];
                 }
             else
                 {
-                    mwsCMt1O = (int)0;
+                    mwsCMt1O = 0;
                 }
                 if ((2 * mwsK2O * mwsAmps * mwsCLampsFactor) * (1 / mwsATCF) * mwsDFS / mwsE < t8[18, 0] && mwsCMt1O == 0 && mwsCMt1 == 0 && mwsCMt2 == 0 && mwsCMt3 == 0 && mwsCMt4 == 0 && mwsCMt6 == 0 && mwsCMt8 == 0 && mwsCMt10 == 0 && mwsCMt12 == 0 && mwsCMt14 == 0)
                 {
-                    mwsCMt2O = (int)1;
+                    mwsCMt2O = 1;
                     mwsMWSvd = "2/0";
-                    mwsVDcompare = (int)18;
+                    mwsVDcompare = 18;
                     mwsCM = t8[18, 0];
                 }
                 else
                 {
-                    mwsCMt2O = (int)0;
+                    mwsCMt2O = 0;
                 }
                 if ((2 * mwsK3O * mwsAmps * mwsCLampsFactor) * (1 / mwsATCF) * mwsDFS / mwsE < t8[19, 0] && mwsCMt2O == 0 && mwsCMt1O == 0 && mwsCMt1 == 0 && mwsCMt2 == 0 && mwsCMt3 == 0 && mwsCMt4 == 0 && mwsCMt6 == 0 && mwsCMt8 == 0 && mwsCMt10 == 0 && mwsCMt12 == 0 && mwsCMt14 == 0)
                 {
-                    mwsCMt3O = (int)1;
+                    mwsCMt3O = 1;
                     mwsMWSvd = "3/0";
-                    mwsVDcompare = (int)19;
+                    mwsVDcompare = 19;
                     mwsCM = t8[19, 0];
                 }
             else
                 {
-                    mwsCMt3O = (int)0;
+                    mwsCMt3O = 0;
                 }
                 if ((2 * mwsK4O * mwsAmps * mwsCLampsFactor) * (1 / mwsATCF) * mwsDFS / mwsE < t8[20, 0] && mwsCMt3O == 0 && mwsCMt2O == 0 && mwsCMt1O == 0 && mwsCMt1 == 0 && mwsCMt2 == 0 && mwsCMt3 == 0 && mwsCMt4 == 0 && mwsCMt6 == 0 && mwsCMt8 == 0 && mwsCMt10 == 0 && mwsCMt12 == 0 && mwsCMt14 == 0)
                 {
-                    mwsCMt4O = (int)1;
+                    mwsCMt4O = 1;
                     mwsMWSvd = "4/0";
-                    mwsVDcompare = (int)20;
+                    mwsVDcompare = 20;
                     mwsCM = t8[20, 0];
                 }
                 else
                 {
-                    mwsCMt4O = (int)0;
+                    mwsCMt4O = 0;
                 }
                 if ((2 * mwsK250 * mwsAmps * mwsCLampsFactor) * (1 / mwsATCF) * mwsDFS / mwsE < t8[21, 0] && mwsCMt4O == 0 && mwsCMt3O == 0 && mwsCMt2O == 0 && mwsCMt1O == 0 && mwsCMt1 == 0 && mwsCMt2 == 0 && mwsCMt3 == 0 && mwsCMt4 == 0 && mwsCMt6 == 0 && mwsCMt8 == 0 && mwsCMt10 == 0 && mwsCMt12 == 0 && mwsCMt14 == 0)
                 {
-                    mwsCMt250 = (int)1;
+                    mwsCMt250 = 1;
                     mwsMWSvd = "250";
-                    mwsVDcompare = (int)21;
+                    mwsVDcompare = 21;
                     mwsCM = t8[21, 0];
                 }
                 else
                 {
-                    mwsCMt250 = (int)0;
+                    mwsCMt250 = 0;
                 }
                 if ((2 * mwsK300 * mwsAmps * mwsCLampsFactor) * (1 / mwsATCF) * mwsDFS / mwsE < t8[22, 0] && mwsCMt250 == 0 && mwsCMt4O == 0 && mwsCMt3O == 0 && mwsCMt2O == 0 && mwsCMt1O == 0 && mwsCMt1 == 0 && mwsCMt2 == 0 && mwsCMt3 == 0 && mwsCMt4 == 0 && mwsCMt6 == 0 && mwsCMt8 == 0 && mwsCMt10 == 0 && mwsCMt12 == 0 && mwsCMt14 == 0)
                 {
-                    mwsCMt300 = (int)1;
+                    mwsCMt300 = 1;
                     mwsMWSvd = "300";
-                    mwsVDcompare = (int)22;
+                    mwsVDcompare = 22;
                     mwsCM = t8[22, 0];
                 }
                 else
                 {
-                    mwsCMt300 = (int)0;
+                    mwsCMt300 = 0;
                 }
             }
             else if (mwsSource == 3)
@@ -297,168 +297,168 @@ namespace VoltageDrop
                 // On source 3, size 14 is tried only when the first conductor entry is selected.
                 if ((1.732 * mwsK14 * mwsAmps * mwsCLampsFactor) * (1 / mwsATCF) * mwsDFS / mwsE < t8[8, 0] && cbxMWSconductorM.SelectedIndex == 0)
                 {
-                    mwsCMt14 = (int)1;
+                    mwsCMt14 = 1;
                     mwsMWSvd = "14";
-                    mwsVDcompare = (int)8;
+                    mwsVDcompare = 8;
                     mwsCM = t8[8, 0];
                 }
                 else
                 {
-                    mwsCMt14 = (int)0;
+                    mwsCMt14 = 0;
                 }
                 if ((1.732 * mwsK12 * mwsAmps * mwsCLampsFactor) * (1 / mwsATCF) * mwsDFS / mwsE < t8[9, 0] && mwsCMt14 == 0)
                 {
-                    mwsCMt12 = (int)1;
+                    mwsCMt12 = 1;
                     mwsMWSvd = "12";
-                    mwsVDcompare = (int)9;
+                    mwsVDcompare = 9;
                     mwsCM = t8[9, 0];
                 }
             else
                 {
-                    mwsCMt12 = (int)0;
+                    mwsCMt12 = 0;
                 }
                 if ((1.732 * mwsK10 * mwsAmps * mwsCLampsFactor) * (1 / mwsATCF) * mwsDFS / mwsE < t8[10, 0] && mwsCMt12 == 0 && mwsCMt14 == 0)
                 {
-                    mwsCMt10 = (int)1;
+                    mwsCMt10 = 1;
                     mwsMWSvd = "10";
-                    mwsVDcompare = (int)10;
+                    mwsVDcompare = 10;
                     mwsCM = t8[10, 0];
                 }
             else
                 {
-                    mwsCMt10 = (int)0;
+                    mwsCMt10 = 0;
                 }
                 if ((1.732 * mwsK8 * mwsAmps * mwsCLampsFactor) * (1 / mwsATCF) * mwsDFS / mwsE < t8[11, 0] && mwsCMt10 == 0 & mwsCMt12 == 0 && mwsCMt14 == 0)
                 {
-                    mwsCMt8 = (int)1;
+                    mwsCMt8 = 1;
                     mwsMWSvd = "8";
-                    mwsVDcompare = (int)11;
+                    mwsVDcompare = 11;
                     mwsCM = t8[11, 0];
                 }
             else
                 {
-                    mwsCMt8 = (int)0;
+                    mwsCMt8 = 0;
                 }
                 if ((1.732 * mwsK6 * mwsAmps * mwsCLampsFactor) * (1 / mwsATCF) * mwsDFS / mwsE < t8[12, 0] && mwsCMt8 == 0 && mwsCMt10 == 0 && mwsCMt12 == 0 && mwsCMt14 == 0)
                 {
-                    mwsCMt6 = (int)1;
+                    mwsCMt6 = 1;
                     mwsMWSvd = "6";
-                    mwsVDcompare = (int)12;
+                    mwsVDcompare = 12;
                     mwsCM = t8[12, 0];
                 }
             else
                 {
-                    mwsCMt6 = (int)0;
+                    mwsCMt6 = 0;
                 }
                 if ((1.732 * mwsK4 * mwsAmps * mwsCLampsFactor) * (1 / mwsATCF) * mwsDFS / mwsE < t8[13, 0] && mwsCMt6 == 0 && mwsCMt8 == 0 && mwsCMt10 == 0 && mwsCMt12 == 0 && mwsCMt14 == 0)
                 {
-                    mwsCMt4 = (int)1;
+                    mwsCMt4 = 1;
                     mwsMWSvd = "4";
-                    mwsVDcompare = (int)13;
+                    mwsVDcompare = 13;
                     mwsCM = t8[13, 0];
                 }
             else
                 {
-                    mwsCMt4 = (int)0;
+                    mwsCMt4 = 0;
                 }
                 if ((1.732 * mwsK3 * mwsAmps * mwsCLampsFactor) * (1 / mwsATCF) * mwsDFS / mwsE < t8[14, 0] && mwsCMt4 == 0 && mwsCMt6 == 0 && mwsCMt8 == 0 && mwsCMt10 == 0 && mwsCMt12 == 0 && mwsCMt14 == 0)
                 {
-                    mwsCMt3 = (int)1;
+                    mwsCMt3 = 1;
                     mwsMWSvd = "3";
-                    mwsVDcompare = (int)14;
+                    mwsVDcompare = 14;
                     mwsCM = t8[14, 0];
                 }
             else
                 {
-                    mwsCMt3 = (int)0;
+                    mwsCMt3 = 0;
                 }
                 if ((1.732 * mwsK2 * mwsAmps * mwsCLampsFactor) * (1 / mwsATCF) * mwsDFS / mwsE < t8[15, 0] && mwsCMt3 == 0 && mwsCMt4 == 0 && mwsCMt6 == 0 && mwsCMt8 == 0 && mwsCMt10 == 0 && mwsCMt12 == 0 && mwsCMt14 == 0)
                 {
-                    mwsCMt2 = (int)1;
+                    mwsCMt2 = 1;
                     mwsMWSvd = "2";
-                    mwsVDcompare = (int)15;
+                    mwsVDcompare = 15;
                     mwsCM = t8[15, 0];
                 }
             else
                 {
-                    mwsCMt2 = (int)0;
+                    mwsCMt2 = 0;
                 }
                 if ((1.732 * mwsK1 * mwsAmps * mwsCLampsFactor) * (1 / mwsATCF) * mwsDFS / mwsE < t8[16, 0] && mwsCMt2 == 0 && mwsCMt3 == 0 && mwsCMt4 == 0 && mwsCMt6 == 0 && mwsCMt8 == 0 && mwsCMt10 == 0 && mwsCMt12 == 0 && mwsCMt14 == 0)
                 {
-                    mwsCMt1 = (int)1;
+                    mwsCMt1 = 1;
                     mwsMWSvd = "1";
-                    mwsVDcompare = (int)16;
+                    mwsVDcompare = 16;
                     mwsCM = t8[16, 0];
                 }
             else
                 {
-                    mwsCMt1 = (int)0;
+                    mwsCMt1 = 0;
                 }
                 if ((1.732 * mwsK1O * mwsAmps * mwsCLampsFactor) * (1 / mwsATCF) * mwsDFS / mwsE < t8[17, 0] && mwsCMt1 == 0 && mwsCMt2 == 0 && mwsCMt3 == 0 && mwsCMt4 == 0 && mwsCMt6 == 0 && mwsCMt8 == 0 && mwsCMt10 == 0 && mwsCMt12 == 0 && mwsCMt14 == 0)
                 {
-                    mwsCMt1O = (int)1;
+                    mwsCMt1O = 1;
                     mwsMWSvd = "1/0";
-                    mwsVDcompare = (int)17;
+                    mwsVDcompare = 17;
                     mwsCM = t8[17, 0];
                 }
             else
                 {
-                    mwsCMt1O = (int)0;
+                    mwsCMt1O = 0;
                 }
                 if ((1.732 * mwsK2O * mwsAmps * mwsCLampsFactor) * (1 / mwsATCF) * mwsDFS / mwsE < t8[18, 0] && mwsCMt1O == 0 && mwsCMt1 == 0 && mwsCMt2 == 0 && mwsCMt3 == 0 && mwsCMt4 == 0 && mwsCMt6 == 0 && mwsCMt8 == 0 && mwsCMt10 == 0 && mwsCMt12 == 0 && mwsCMt14 == 0)
                 {
-                    mwsCMt2O = (int)1;
+                    mwsCMt2O = 1;
                     mwsMWSvd = "2/0";
-                    mwsVDcompare = (int)18;
+                    mwsVDcompare = 18;
                     mwsCM = t8[18, 0];
                 }
             else
                 {
-                    mwsCMt2O = (int)0;
+                    mwsCMt2O = 0;
                 }
                 if ((1.732 * mwsK3O * mwsAmps * mwsCLampsFactor) * (1 / mwsATCF) * mwsDFS / mwsE < t8[19, 0] && mwsCMt2O == 0 && mwsCMt1O == 0 && mwsCMt1 == 0 && mwsCMt2 == 0 && mwsCMt3 == 0 && mwsCMt4 == 0 && mwsCMt6 == 0 && mwsCMt8 == 0 && mwsCMt10 == 0 && mwsCMt12 == 0 && mwsCMt14 == 0)
                 {
-                    mwsCMt3O = (int)1;
+                    mwsCMt3O = 1;
                     mwsMWSvd = "3/0";
-                    mwsVDcompare = (int)19;
+                    mwsVDcompare = 19;
                     mwsCM = t8[19, 0];
                 }
             else
                 {
-                    mwsCMt3O = (int)0;
+                    mwsCMt3O = 0;
                 }
                 if ((1.732 * mwsK4O * mwsAmps * mwsCLampsFactor) * (1 / mwsATCF) * mwsDFS / mwsE < t8[20, 0] && mwsCMt3O == 0 && mwsCMt2O == 0 && mwsCMt1O == 0 && mwsCMt1 == 0 && mwsCMt2 == 0 && mwsCMt3 == 0 && mwsCMt4 == 0 && mwsCMt6 == 0 && mwsCMt8 == 0 && mwsCMt10 == 0 && mwsCMt12 == 0 && mwsCMt14 == 0)
                 {
-                    mwsCMt4O = (int)1;
+                    mwsCMt4O = 1;
                     mwsMWSvd = "4/0";
-                    mwsVDcompare = (int)20;
+                    mwsVDcompare = 20;
                     mwsCM = t8[20, 0];
                 }
             else
                 {
-                    mwsCMt4O = (int)0;
+                    mwsCMt4O = 0;
                 }
                 if ((1.732 * mwsK250 * mwsAmps * mwsCLampsFactor) * (1 / mwsATCF) * mwsDFS / mwsE < t8[21, 0] && mwsCMt4O == 0 && mwsCMt3O == 0 && mwsCMt2O == 0 && mwsCMt1O == 0 && mwsCMt1 == 0 && mwsCMt2 == 0 && mwsCMt3 == 0 && mwsCMt4 == 0 && mwsCMt6 == 0 && mwsCMt8 == 0 && mwsCMt10 == 0 && mwsCMt12 == 0 && mwsCMt14 == 0)
                 {
-                    mwsCMt250 = (int)1;
+                    mwsCMt250 = 1;
                     mwsMWSvd = "250";
-                    mwsVDcompare = (int)21;
+                    mwsVDcompare = 21;
                     mwsCM = t8[21, 0];
                 }
             else
                 {
-                    mwsCMt250 = (int)0;
+                    mwsCMt250 = 0;
                 }
                 if ((1.732 * mwsK300 * mwsAmps * mwsCLampsFactor) * (1 / mwsATCF) * mwsDFS / mwsE < t8[22, 0] && mwsCMt250 == 0 && mwsCMt4O == 0 && mwsCMt3O == 0 && mwsCMt2O == 0 && mwsCMt1O == 0 && mwsCMt1 == 0 && mwsCMt2 == 0 && mwsCMt3 == 0 && mwsCMt4 == 0 && mwsCMt6 == 0 && mwsCMt8 == 0 && mwsCMt10 == 0 && mwsCMt12 == 0 && mwsCMt14 == 0)
                 {
-                    mwsCMt300 = (int)1;
+                    mwsCMt300 = 1;
                     mwsMWSvd = "300";
-                    mwsVDcompare = (int)22;
+                    mwsVDcompare = 22;
                     mwsCM = t8[22, 0];
                 }
             else
                 {
-                    mwsCMt300 = (int)0;
+                    mwsCMt300 = 0;
                 }
             }
 

@@ -101,17 +101,17 @@ namespace VoltageDrop
 			// being typed.
 			if (svdVolts > 0 && svdPF > 0 && svdPF <= 100 && tbxSVDot.Text != "" && tbxSVDot.Text != "." && tbxSVDot.Text != "-" && tbxSVDot.Text != "-.")
 			{
-			   lblSVDvdv.Text = Math.Round((double)svdEtotal, 2, MidpointRounding.AwayFromZero).ToString() + " Volts";
+			   lblSVDvdv.Text = Math.Round(svdEtotal, 2, MidpointRounding.AwayFromZero).ToString() + " Volts";
 			   // Percent drop is measured against the supply voltage. For example, 3.6 V of drop
 			   // on 120 V gives 3.6 / 120 * 100 = 3 %. svdVolts > 0 above keeps this from dividing
 			   // by zero.
-			   lblSVDvdp.Text = Math.Round((double)(svdEtotal / svdVolts) * 100.0, 2, MidpointRounding.AwayFromZero).ToString() + " %";
+			   lblSVDvdp.Text = Math.Round((svdEtotal / svdVolts) * 100.0, 2, MidpointRounding.AwayFromZero).ToString() + " %";
 
 			   // svdATCF is 0 when the temperatures fall outside the correction table. In that
 			   // case a notice replaces the impedance.
 			   if (svdATCF > 0)
 			   {
-				  lblSVDci.Text = Math.Round((double)svdCItotal, 6, MidpointRounding.AwayFromZero).ToString() + " Ohms";
+				  lblSVDci.Text = Math.Round(svdCItotal, 6, MidpointRounding.AwayFromZero).ToString() + " Ohms";
 				  lblSVDci.Visible = true;
 				  lblSVDnoATCF.Visible = false;
 			   }
@@ -127,7 +127,7 @@ namespace VoltageDrop
 				  // example, a capacity of 100 A with a factor of 0.88 gives 100 * 0.88 * 0.8 =
 				  // 70.4 A, so a total of 70.41 A shows the note. The total is rounded to two
 				  // places before the comparison.
-				  if (svdAmps > 0 && svdDFS > 0 && cbxSVDcs.Text != "" && Math.Round((double)svdA, 2, MidpointRounding.AwayFromZero) > svdCA * svdATCF * 0.8 && svdATCF > 0)
+				  if (svdAmps > 0 && svdDFS > 0 && cbxSVDcs.Text != "" && Math.Round(svdA, 2, MidpointRounding.AwayFromZero) > svdCA * svdATCF * 0.8 && svdATCF > 0)
 				  {
 					 lblSVDcaNote.Visible = true;
 				  }
@@ -140,7 +140,7 @@ namespace VoltageDrop
 			   {
 				  // Without the 80 % limit the threshold is the capacity times the correction
 				  // factor. With 100 A and 0.88 that is 88 A.
-				  if (svdAmps > 0 && svdDFS > 0 && cbxSVDcs.Text != "" && Math.Round((double)svdA, 2, MidpointRounding.AwayFromZero) > svdCA * svdATCF && svdATCF > 0)
+				  if (svdAmps > 0 && svdDFS > 0 && cbxSVDcs.Text != "" && Math.Round(svdA, 2, MidpointRounding.AwayFromZero) > svdCA * svdATCF && svdATCF > 0)
 				  {
 					 lblSVDcaNote.Visible = true;
 				  }

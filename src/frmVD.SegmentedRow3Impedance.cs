@@ -22,7 +22,7 @@ namespace VoltageDrop
 				// Only indices 0 to 23 are mapped for these sources. Any other index, including -1
 				// when nothing is selected, matches no case and leaves svdCM3 at its previous
 				// value.
-				switch ((int)cbxSVDcs3.SelectedIndex)
+				switch (cbxSVDcs3.SelectedIndex)
 				{
 					case 0:
 						svdCM3 = t8[8,0];
@@ -102,7 +102,7 @@ namespace VoltageDrop
 			{
 				// Source 2 offers 30 sizes, indices 0 to 29, which read rows 6 to 35. Rows 32 to
 				// 35 are read only under this source.
-				switch ((int)cbxSVDcs3.SelectedIndex)
+				switch (cbxSVDcs3.SelectedIndex)
 				{
 					case 0:
 						// Index 0 for source 2 starts at row 6, two rows before source 1 and 3's
@@ -215,7 +215,7 @@ namespace VoltageDrop
 				{
 					if (cbxSVDconduitM.SelectedIndex == 0)
 					{
-						switch ((int)cbxSVDcs3.SelectedIndex)
+						switch (cbxSVDcs3.SelectedIndex)
 						{
 							case 0:
 								svdZ3 = t9[0,0];
@@ -284,7 +284,7 @@ namespace VoltageDrop
 					}
 					else if (cbxSVDconduitM.SelectedIndex == 1)
 					{
-						switch ((int)cbxSVDcs3.SelectedIndex)
+						switch (cbxSVDcs3.SelectedIndex)
 						{
 							case 0:
 								svdZ3 = t9[0,1];
@@ -353,7 +353,7 @@ namespace VoltageDrop
 					}
 					else if (cbxSVDconduitM.SelectedIndex == 2)
 					{
-						switch ((int)cbxSVDcs3.SelectedIndex)
+						switch (cbxSVDcs3.SelectedIndex)
 						{
 							case 0:
 								svdZ3 = t9[0,2];
@@ -430,7 +430,7 @@ namespace VoltageDrop
 				{
 					if (cbxSVDconduitM.SelectedIndex == 0)
 					{
-						switch ((int)cbxSVDcs3.SelectedIndex)
+						switch (cbxSVDcs3.SelectedIndex)
 						{
 							case 0:
 								svdZ3 = t9[1,3];
@@ -496,7 +496,7 @@ namespace VoltageDrop
 					}
 					else if (cbxSVDconduitM.SelectedIndex == 1)
 					{
-						switch ((int)cbxSVDcs3.SelectedIndex)
+						switch (cbxSVDcs3.SelectedIndex)
 						{
 							case 0:
 								svdZ3 = t9[1,4];
@@ -562,7 +562,7 @@ namespace VoltageDrop
 					}
 					else if (cbxSVDconduitM.SelectedIndex == 2)
 					{
-						switch ((int)cbxSVDcs3.SelectedIndex)
+						switch (cbxSVDcs3.SelectedIndex)
 						{
 							case 0:
 								svdZ3 = t9[1,5];
@@ -636,7 +636,7 @@ namespace VoltageDrop
 				if (cbxSVDconductorM.SelectedIndex == 0)
 				{
 					// The conduit selection is not consulted anywhere in this source-2 branch.
-					switch ((int)cbxSVDcs3.SelectedIndex)
+					switch (cbxSVDcs3.SelectedIndex)
 					{
 						case 0:
 							svdZ3 = t8[6,1];
@@ -732,7 +732,7 @@ namespace VoltageDrop
 				}
 				else if (cbxSVDconductorM.SelectedIndex == 1)
 				{
-					switch ((int)cbxSVDcs3.SelectedIndex)
+					switch (cbxSVDcs3.SelectedIndex)
 					{
 						case 0:
 							svdZ3 = t8[6,3];
@@ -844,7 +844,7 @@ namespace VoltageDrop
 					// column.
 					if (cbxSVDconduitM.SelectedIndex == 0 || cbxSVDconduitM.SelectedIndex == 1)
 					{
-						switch ((int)cbxSVDcs3.SelectedIndex)
+						switch (cbxSVDcs3.SelectedIndex)
 						{
 							case 0:
 								svdX3 = t9[0,6];
@@ -913,7 +913,7 @@ namespace VoltageDrop
 					}
 					else if (cbxSVDconduitM.SelectedIndex == 2)
 					{
-						switch ((int)cbxSVDcs3.SelectedIndex)
+						switch (cbxSVDcs3.SelectedIndex)
 						{
 							case 0:
 								svdX3 = t9[0,7];
@@ -988,7 +988,7 @@ namespace VoltageDrop
 				{
 					if (cbxSVDconduitM.SelectedIndex == 0 || cbxSVDconduitM.SelectedIndex == 1)
 					{
-						switch ((int)cbxSVDcs3.SelectedIndex)
+						switch (cbxSVDcs3.SelectedIndex)
 						{
 							case 0:
 								svdX3 = t9[1,6];
@@ -1054,7 +1054,7 @@ namespace VoltageDrop
 					}
 					else if (cbxSVDconduitM.SelectedIndex == 2)
 					{
-						switch ((int)cbxSVDcs3.SelectedIndex)
+						switch (cbxSVDcs3.SelectedIndex)
 						{
 							case 0:
 								svdX3 = t9[1,7];

@@ -1072,10 +1072,10 @@ namespace VoltageDrop
 		{
 			// Only digits, '.', backspace and '-' get through. Pasted text bypasses this check,
 			// which is why TextChanged validates again.
-			if ((int)e.KeyChar >= 48 && (int)e.KeyChar <= 57 ||
-				(int)e.KeyChar == 46 ||
-				(int)e.KeyChar == 8 ||
-				(int)e.KeyChar == 45)
+			if (e.KeyChar >= 48 && e.KeyChar <= 57 ||
+				e.KeyChar == 46 ||
+				e.KeyChar == 8 ||
+				e.KeyChar == 45)
 			{
 				//Ok
 				e.Handled = false;
@@ -1110,10 +1110,10 @@ namespace VoltageDrop
 
 		private void tbxVDat_KeyPress(object sender, System.Windows.Forms.KeyPressEventArgs e)
 		{
-			if ((int)e.KeyChar >= 48 && (int)e.KeyChar <= 57 ||
-				(int)e.KeyChar == 46 ||
-				(int)e.KeyChar == 8 ||
-				(int)e.KeyChar == 45)
+			if (e.KeyChar >= 48 && e.KeyChar <= 57 ||
+				e.KeyChar == 46 ||
+				e.KeyChar == 8 ||
+				e.KeyChar == 45)
 			{
 				//Ok
 				e.Handled = false;
@@ -1155,8 +1155,8 @@ namespace VoltageDrop
 
 			// The count field takes only digits and backspace. Rejected keys reselect the text so
 			// the next digit replaces it.
-			if ((int)e.KeyChar >= 48 && (int)e.KeyChar <= 57 ||
-				(int)e.KeyChar == 8)
+			if (e.KeyChar >= 48 && e.KeyChar <= 57 ||
+				e.KeyChar == 8)
 			{
 				//Ok
 				e.Handled = false;
