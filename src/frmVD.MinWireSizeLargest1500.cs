@@ -868,7 +868,7 @@ namespace VoltageDrop
                     {
                         mwsMWS = mwsMWSca;
                     }
-                    goto BealP;
+                    goto done;
                 }
             }
             // Parallel sets are checked from the smallest size upward. A size is used only when
@@ -887,7 +887,7 @@ namespace VoltageDrop
                 }
                 mwsMWS = "1/0";
                 mwsCM = t8[ 17, 0 ];	
-                goto BealP;
+                goto done;
             }
 
             if (mws2OnumPC == mws1500numPC && mws2OnumPC * mws2Oamps >= mwsAmps)
@@ -902,7 +902,7 @@ namespace VoltageDrop
                 }
                 mwsMWS = "2/0";
                 mwsCM = t8[ 18, 0 ];	
-                goto BealP;
+                goto done;
             }
 
             if (mws3OnumPC == mws1500numPC && mws3OnumPC * mws3Oamps >= mwsAmps)
@@ -917,7 +917,7 @@ namespace VoltageDrop
                 }
                 mwsMWS = "3/0";
                 mwsCM = t8[ 19, 0 ];	
-                goto BealP;
+                goto done;
             }
 
             if (mws4OnumPC == mws1500numPC && mws4OnumPC * mws4Oamps >= mwsAmps)
@@ -932,7 +932,7 @@ namespace VoltageDrop
                 }
                 mwsMWS = "4/0";
                 mwsCM = t8[ 20, 0 ];	
-                goto BealP;
+                goto done;
             }
 
             if (mws250numPC == mws1500numPC && mws250numPC * mws250amps >= mwsAmps)
@@ -947,7 +947,7 @@ namespace VoltageDrop
                 }
                 mwsMWS = "250";
                 mwsCM = t8[ 21, 0 ];	
-                goto BealP;
+                goto done;
             }
 
             if (mws300numPC == mws1500numPC && mws300numPC * mws300amps >= mwsAmps)
@@ -962,7 +962,7 @@ namespace VoltageDrop
                 }
                 mwsMWS = "300";
                 mwsCM = t8[ 22, 0 ];	
-                goto BealP;
+                goto done;
             }
 
             if (mws350numPC == mws1500numPC && mws350numPC * mws350amps >= mwsAmps)
@@ -977,7 +977,7 @@ namespace VoltageDrop
                 }
                 mwsMWS = "350";
                 mwsCM = t8[ 23, 0 ];	
-                goto BealP;
+                goto done;
             }
 
             if (mws400numPC == mws1500numPC && mws400numPC * mws400amps >= mwsAmps)
@@ -992,7 +992,7 @@ namespace VoltageDrop
                 }
                 mwsMWS = "400";
                 mwsCM = t8[ 24, 0 ];	
-                goto BealP;
+                goto done;
             }
 
             if (mws500numPC == mws1500numPC && mws500numPC * mws500amps >= mwsAmps)
@@ -1007,7 +1007,7 @@ namespace VoltageDrop
                 }
                 mwsMWS = "500";
                 mwsCM = t8[ 25, 0 ];	
-                goto BealP;
+                goto done;
             }
 
             if (mws600numPC == mws1500numPC && mws600numPC * mws600amps >= mwsAmps)
@@ -1022,7 +1022,7 @@ namespace VoltageDrop
                 }
                 mwsMWS = "600";
                 mwsCM = t8[ 26, 0 ];	
-                goto BealP;
+                goto done;
             }
 
             if (mws700numPC == mws1500numPC && mws700numPC * mws700amps >= mwsAmps)
@@ -1037,7 +1037,7 @@ namespace VoltageDrop
                 }
                 mwsMWS = "700";
                 mwsCM = t8[ 27, 0 ];	
-                goto BealP;
+                goto done;
             }
 
             if (mws750numPC == mws1500numPC && mws750numPC * mws750amps >= mwsAmps)
@@ -1052,7 +1052,7 @@ namespace VoltageDrop
                 }
                 mwsMWS = "750";
                 mwsCM = t8[ 28, 0 ];	
-                goto BealP;
+                goto done;
             }
 
             if (mws800numPC == mws1500numPC && mws800numPC * mws800amps >= mwsAmps)
@@ -1067,7 +1067,7 @@ namespace VoltageDrop
                 }
                 mwsMWS = "800";
                 mwsCM = t8[ 29, 0 ];	
-                goto BealP;
+                goto done;
             }
 
             if (mws900numPC == mws1500numPC && mws900numPC * mws900amps >= mwsAmps)
@@ -1082,7 +1082,7 @@ namespace VoltageDrop
                 }
                 mwsMWS = "900";
                 mwsCM = t8[ 30, 0 ];	
-                goto BealP;
+                goto done;
             }
 
             if (mws1000numPC == mws1500numPC && mws1000numPC * mws1000amps >= mwsAmps)
@@ -1097,7 +1097,7 @@ namespace VoltageDrop
                 }
                 mwsMWS = "1000";
                 mwsCM = t8[ 31, 0 ];	
-                goto BealP;
+                goto done;
             }
 
             if (mws1250numPC == mws1500numPC && mws1250numPC * mws1250amps >= mwsAmps)
@@ -1112,7 +1112,7 @@ namespace VoltageDrop
                 }
                 mwsMWS = "1250";
                 mwsCM = t8[ 32, 0 ];	
-                goto BealP;
+                goto done;
             }
 
 
@@ -1131,7 +1131,7 @@ namespace VoltageDrop
             // t8 row 33.
             mwsCM =  mwsMaxPCcm;
         // This is the common exit for every branch that has already set the size, count and area.
-        BealP:;
+        done:;
         }
 
     }
