@@ -54,10 +54,10 @@ namespace VoltageDrop
             }
             else if (svdAWselect == 2) //Watts data option
             {
-                // In Watts mode the current is derived as W / Vs / PF (and / √3 for three-phase), where Vs is this segment's
-                // sending voltage. So the load current grows as the voltage sags along earlier
-                // segments. A zero sending voltage gives an infinite or NaN double here, not an
-                // exception.
+                // In Watts mode the current is derived as W / Vs / PF (and / √3 for three-phase),
+                // where Vs is this segment's sending voltage. So the load current grows as the
+                // voltage sags along earlier segments. A zero sending voltage gives an infinite or
+                // NaN double here, not an exception.
                 if (svdSource == 1) { svdE4 = ((2 * svdK4 * (svdW4 / svdSeg4sv / (svdPF / 100)) * svdDFS4) / svdCM4); }
                 if (svdSource == 3) { svdE4 = ((1.732 * svdK4 * (svdW4 / svdSeg4sv / (svdPF / 100) / Math.Sqrt(3)) * svdDFS4) / svdCM4); }
                 if (svdSource == 2) { svdE4 = (svdW4 / svdSeg4sv / (svdPF / 100) * (svdZE4 / 1000) * svdDFS4 * 2); }
